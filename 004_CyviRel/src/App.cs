@@ -11,7 +11,7 @@ using Xamarin.Forms.Xaml;
 
 using Cylelix;
 
-using DispatchQueue = Cylelix.Dispatch.DispatchQueue;
+using DispatchQueue = Cylelix.Dispatch.TaskSerialDispatchQueue;
 using Dispatcher = Cylelix.Dispatch.Dispatcher;
 
 namespace CyviRel
@@ -22,7 +22,9 @@ namespace CyviRel
 		{
 			// Logging is configured first so every later step, including the handlers below, can
 			// write to it; 1048576 bytes is 1 MiB per file.
-			Cylelix.NLog.Logger.configure(null, null, maxFileBytes: 1048576, maxFileCount: 10, fallbackLevel: Log.Level.TRACE, flushLevel: Log.Level.TRACE, osLogFlushLevel: Log.Level.WARN);
+			Cylelix.NLog.Logger.configure(null, null, maxFileSize: 1048576, maxArchives: 10, minDebuggerLevel: Log.Level.Trace, minFileLevel: Log.Level.Trace, minConsoleLevel: Log.Level.Warning);
+			// Queues, timers and parallelFor all go through the dispatch system, so it is set before anything creates a queue.
+			Cylelix.Dispatch.Dispatcher.system = new Cylelix.Dispatch.TaskDispatchSystem(new DispatchQueue("Main"));
 
 			// Errors raised on this thread report "UI" as their Thread property.
 			Thread.CurrentThread.Name = "UI";
@@ -55,7 +57,7 @@ namespace CyviRel
 			};
 			
 			// Queue errors are reported with the failing queue's name.
-			Dispatcher.unhandledException += (o, e) => {
+			Cylelix.Dispatch.Dispatcher.unhandledException += (o, e) => {
 				Microsoft.AppCenter.Crashes.Crashes.TrackError(e.exception, new Dictionary<string, string> { {"Thread", Thread.CurrentThread.Name}, {"DispatchQueue", e.queue.name} });
 			};
 			

@@ -27,7 +27,7 @@ namespace CyviRel.DataSource
             Stream imageStream = null;
             if (deviceName == BleDrarevioBpa9301Eu.DEVICE_NAME)
             {
-                imageStream = CyviRel.Resources.R.Icon.Drarevio9301Eu;
+                imageStream = CyviRel.Resources.ManifestResources.Icon.Drarevio9301Eu;
             }
 
             if (imageStream != null)

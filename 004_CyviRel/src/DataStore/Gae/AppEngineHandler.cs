@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using Cylelix.Api;
 using CyviRel.AndroidBindings.DataStore.Gae;
 using CyviRel.DataStore.UserData;
 using CyviRel.Native.DataStore.UserData;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using CyviRel;
-using CyviRel.Data;
 using Newtonsoft.Json;
 
 namespace CyviRel.DataStore.UserData {

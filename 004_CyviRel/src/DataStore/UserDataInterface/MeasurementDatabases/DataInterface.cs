@@ -1,8 +1,7 @@
-using CyviRel.DataStore.AndroidBindings;
 using CyviRel.DataStore.Gae;
 using CyviRel.DataStore.UserData;
 using CyviRel.Native.DataStore.UserData;
-using CyviRel.Native.System.Metrics;
+using static CyviRel.Native.System.Metrics;
 using Microsoft.AppCenter.Crashes;
 using Cylelix;
 using Cylelix.Dispatch;

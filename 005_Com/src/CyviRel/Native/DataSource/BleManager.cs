@@ -124,7 +124,7 @@ namespace CyviRel.Native.DataSource
             return JavaList<BlePairedDeviceInfo>.ToLocalJniHandle(manager.PairedDevices);
         }
 
-        public virtual IList<BlePairedDeviceInfo> PairedDevices
+        public virtual unsafe IList<BlePairedDeviceInfo> PairedDevices
         {
             // The Java method returns a java.util.ArrayList; it is wrapped as a live JavaList and
             // not copied into a managed list.

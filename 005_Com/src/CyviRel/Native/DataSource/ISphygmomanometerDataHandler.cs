@@ -7,6 +7,14 @@ using Android.OS;
 
 namespace CyviRel.Native.DataSource
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/interface[@name='ISphygmomanometerDataHandler']"
+	[Register ("com/selridex/cyvirel/DataSource/ISphygmomanometerDataHandler", DoNotGenerateAcw=true)]
+	public partial interface ISphygmomanometerDataHandler : IJavaObject, IJavaPeerable
+	{
+		[Register ("onNewData", "(Ljava/util/ArrayList;)V", "GetOnNewData_Ljava_util_ArrayList_Handler:CyviRel.Native.DataSource.ISphygmomanometerDataHandlerInvoker, CyviRel.AndroidBindings")]
+		void OnNewData (global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> p0);
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/interface[@name='ISphygmomanometerDataHandler']"
 	[Register ("com/selridex/cyvirel/DataSource/ISphygmomanometerDataHandler", DoNotGenerateAcw = true)]
 	internal class ISphygmomanometerDataHandlerInvoker : Java.Lang.Object, ISphygmomanometerDataHandler

@@ -7,6 +7,20 @@ using Android.OS;
 
 namespace CyviRel.Native.DataSource
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/interface[@name='IWorkflowHandler']"
+	[Register ("com/selridex/cyvirel/DataSource/IWorkflowHandler", DoNotGenerateAcw=true)]
+	public partial interface IWorkflowHandler : IJavaObject, IJavaPeerable
+	{
+		[Register ("operationComplete", "()V", "GetOperationCompleteHandler:CyviRel.Native.DataSource.IWorkflowHandlerInvoker, CyviRel.AndroidBindings")]
+		void OperationComplete ();
+
+		[Register ("operationFailed", "()V", "GetOperationFailedHandler:CyviRel.Native.DataSource.IWorkflowHandlerInvoker, CyviRel.AndroidBindings")]
+		void OperationFailed ();
+
+		[Register ("recordsReceived", "(Ljava/lang/Object;)V", "GetRecordsReceived_Ljava_lang_Object_Handler:CyviRel.Native.DataSource.IWorkflowHandlerInvoker, CyviRel.AndroidBindings")]
+		void RecordsReceived (Java.Lang.Object p0);
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/interface[@name='IWorkflowHandler']"
 	[Register ("com/selridex/cyvirel/DataSource/IWorkflowHandler", DoNotGenerateAcw = true)]
 	internal class IWorkflowHandlerInvoker : Java.Lang.Object, IWorkflowHandler

@@ -224,8 +224,8 @@ namespace CyviRel.Native.System {
       [Register ("metricLevel")]
       public MetricRanges.MetricLevel MetricLevel {
         get {
-          JniObjectReference field = _members.InstanceFields.GetObjectValue ("metricLevel.Lcom/selridex/cyvirel/System/MetricRanges$MetricLevel;", this);
-          return GetObject<MetricRanges.MetricLevel> (field.Handle, JniHandleOwnership.TransferLocalRef);
+          JniObjectReference @field = _members.InstanceFields.GetObjectValue ("metricLevel.Lcom/selridex/cyvirel/System/MetricRanges$MetricLevel;", this);
+          return GetObject<MetricRanges.MetricLevel> (@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
         set {
           // The setter makes a local reference just for the JNI call. A null value gives a zero

@@ -40,7 +40,7 @@ namespace CyviRel.Native.System
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.selridex.cyvirel.System']/class[@name='SystemFont']/constructor[@name='SystemFont' and count(parameter)=0]"
         [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public SystemFont () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SystemFont () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or activation path may already have bound a Java peer before this body
             // runs; creating a second instance would leak one.

@@ -35,7 +35,7 @@ namespace CyviRel.Native.System
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.selridex.cyvirel.System']/class[@name='UIScale']/constructor[@name='UIScale' and count(parameter)=0]"
         [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public UIScale () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe UIScale () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a Java peer is already attached, so only one Java object backs
             // this instance.

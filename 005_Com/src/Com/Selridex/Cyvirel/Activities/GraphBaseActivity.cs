@@ -6,13 +6,13 @@ using Android.Widget;
 using Java.Interop;
 using Com.Selridex.Cyvirel.Controls.GraphView;
 using CyviRel.Native.DataStore;
-using CyviRel.Native.System.Metrics;
+using static CyviRel.Native.System.Metrics;
 
 namespace Com.Selridex.Cyvirel.Activities
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities']/class[@name='GraphBaseActivity']"
 	[global::Android.Runtime.Register("com/selridex/cyvirel/Activities/GraphBaseActivity", DoNotGenerateAcw=true)]
-	public class GraphBaseActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity {
+	public class GraphBaseActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.BaseActivity {
 		/// <summary>
 		/// Peer of a Java activity class that must already exist in the app. The Register attribute
 		/// marks it as needing no Java wrapper of its own. class_ref is the JNI class handle

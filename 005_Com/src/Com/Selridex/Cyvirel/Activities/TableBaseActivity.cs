@@ -2,13 +2,13 @@ using System;
 
 using Android.Runtime;
 using Java.Interop;
-using CyviRel.Native.System.Metrics;
+using static CyviRel.Native.System.Metrics;
 
 namespace Com.Selridex.Cyvirel.Activities
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities']/class[@name='TableBaseActivity']"
 	[global::Android.Runtime.Register("com/selridex/cyvirel/Activities/TableBaseActivity", DoNotGenerateAcw=true)]
-	public class TableBaseActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity {
+	public class TableBaseActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.BaseActivity {
 		/// <summary>
 		/// Peer of the Java TableBaseActivity. It adds only construction to BaseActivity, with the
 		/// same handle and reference rules as GraphBaseActivity.

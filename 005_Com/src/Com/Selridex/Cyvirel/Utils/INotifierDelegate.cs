@@ -5,6 +5,12 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Utils
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.selridex.cyvirel.Utils']/interface[@name='INotifierDelegate']"
+	[Register ("com/selridex/cyvirel/Utils/INotifierDelegate", "", "Com.Selridex.Cyvirel.Utils.INotifierDelegateInvoker")]
+	public partial interface INotifierDelegate : IJavaObject, IJavaPeerable {
+		[Register ("notifyObserver", "(Ljava/lang/Object;)V", "GetNotifyObserver_Ljava_lang_Object_Handler:Com.Selridex.Cyvirel.Utils.INotifierDelegateInvoker, CyviRel.AndroidBindings")]
+		void NotifyObserver (global::Java.Lang.Object? p0);
+	}
+
 	[Register ("com/selridex/cyvirel/Utils/INotifierDelegate", DoNotGenerateAcw=true)]
 	internal class INotifierDelegateInvoker : global::Java.Lang.Object, INotifierDelegate {
 

@@ -15,7 +15,7 @@ namespace CyviRel.Native.Activities.MainMenuActivity
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.MainMenuActivity']/class[@name='MainMenuActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/MainMenuActivity/MainMenuActivity", DoNotGenerateAcw = true)]
-	public class MainMenuActivity : BaseActivity, IBleManagerObserver, IDataSyncEvents
+	public class MainMenuActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.BaseActivity, IBleManagerObserver, IDataSyncEvents
 	{
 		internal static IntPtr class_ref {
 			get {

@@ -9,7 +9,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
 	public class DataSyncManager : global::Java.Lang.Object, IRunningStateChangedEvent, IUserProfileEvents
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataStore.UserDataInterface']/class[@name='DataSyncManager']/method[@name='isNewDataReady' and count(parameter)=0]"
-		public virtual bool IsNewDataReady {
+		public virtual unsafe bool IsNewDataReady {
 			// The getter carries the registration, so Java overrides of isNewDataReady reach
 			// managed subclasses through GetIsNewDataReadyHandler below.
 			[Register ("isNewDataReady", "()Z", "GetIsNewDataReadyHandler")]
@@ -95,7 +95,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataStore.UserDataInterface']/class[@name='DataSyncManager']/method[@name='onProfileSyncComplete' and count(parameter)=0]"
 		[Register ("onProfileSyncComplete", "()V", "GetOnProfileSyncCompleteHandler")]
-		public virtual void OnProfileSyncComplete ()
+		public virtual unsafe void OnProfileSyncComplete ()
 		{
 			const string __id = "onProfileSyncComplete.()V";
 			// The method takes no arguments, so null is passed instead of an argument array.
@@ -212,7 +212,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataStore.UserDataInterface']/class[@name='DataSyncManager']/method[@name='OnStateMinimised' and count(parameter)=0]"
 		[Register ("OnStateMinimised", "()V", "GetOnStateMinimisedHandler")]
-		public virtual void OnStateMinimised ()
+		public virtual unsafe void OnStateMinimised ()
 		{
 			const string __id = "OnStateMinimised.()V";
 			// The Java name starts with a capital letter, and the id string must match it exactly
@@ -238,7 +238,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataStore.UserDataInterface']/class[@name='DataSyncManager']/method[@name='OnStateResume' and count(parameter)=0]"
 		[Register ("OnStateResume", "()V", "GetOnStateResumeHandler")]
-		public virtual void OnStateResume ()
+		public virtual unsafe void OnStateResume ()
 		{
 			const string __id = "OnStateResume.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -335,9 +335,9 @@ namespace CyviRel.Native.DataStore.UserDataInterface
 		/// This connector serves the IsNewDataReady getter registered above. It returns the managed
 		/// property value to Java as a boolean.
 		/// </summary>
-		static System.Delegate cb_isNewDataReady;
+		static global::System.Delegate cb_isNewDataReady;
 #pragma warning disable 0169
-		static System.Delegate GetIsNewDataReadyHandler ()
+		static global::System.Delegate GetIsNewDataReadyHandler ()
 		{
 			if (cb_isNewDataReady == null)
 				cb_isNewDataReady = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsNewDataReady);

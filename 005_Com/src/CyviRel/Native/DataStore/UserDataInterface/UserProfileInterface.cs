@@ -21,7 +21,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
         /// cache the result rather than re-reading the property in a loop; each read crosses JNI
         /// once.
         /// </summary>
-        public static global::System.Collections.Generic.IList<global::Com.Selridex.Cyvirel.AppSettings.IconSettings> AllIconsFromLocalDb
+        public static unsafe global::System.Collections.Generic.IList<global::Com.Selridex.Cyvirel.AppSettings.IconSettings> AllIconsFromLocalDb
         {
             // The JNI name and signature here must match the Java method exactly, because the
             // runtime resolves the method by this pair; a mismatch surfaces only at call time as a
@@ -127,7 +127,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
             }
         }
 
-        public static string PasswordResetStatus {
+        public static unsafe string PasswordResetStatus {
             [global::Android.Runtime.Register ("getPasswordResetStatus", "()Ljava/lang/String;", "")]
             get {
                 const string __id = "getPasswordResetStatus.()Ljava/lang/String;";
@@ -145,7 +145,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
         /// The Java getter name starts with an uppercase "Get", which is why the registered name
         /// differs in case from the other getters.
         /// </summary>
-        public static global::CyviRel.Native.DataStore.UserData.ProfileSetupResponseWrapper UserInfoFromGAE {
+        public static unsafe global::CyviRel.Native.DataStore.UserData.ProfileSetupResponseWrapper UserInfoFromGAE {
             [global::Android.Runtime.Register ("GetUserInfoFromGAE", "()Lcom/selridex/cyvirel/DataStore/UserData/ProfileSetupResponseWrapper;", "")]
             get {
                 const string __id = "GetUserInfoFromGAE.()Lcom/selridex/cyvirel/DataStore/UserData/ProfileSetupResponseWrapper;";
@@ -157,7 +157,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface
             }
         }
 
-        public static string UserKey {
+        public static unsafe string UserKey {
             [global::Android.Runtime.Register ("getUserKey", "()Ljava/lang/String;", "")]
             get {
                 const string __id = "getUserKey.()Ljava/lang/String;";

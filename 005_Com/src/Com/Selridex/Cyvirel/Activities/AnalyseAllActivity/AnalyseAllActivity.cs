@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.AnalyseAllActivity {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.AnalyseAllActivity']/class[@name='AnalyseAllActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/AnalyseAllActivity/AnalyseAllActivity", DoNotGenerateAcw=true)]
-	public class AnalyseAllActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.GraphBaseActivity {
+	public class AnalyseAllActivity : global::Com.Selridex.Cyvirel.Activities.GraphBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.BodyActivities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.BodyActivities']/class[@name='BodyGraphActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/BodyActivities/BodyGraphActivity", DoNotGenerateAcw=true)]
-	public class BodyGraphActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.GraphBaseActivity {
+	public class BodyGraphActivity : global::Com.Selridex.Cyvirel.Activities.GraphBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.BodyActivities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.BodyActivities']/class[@name='BodyTableActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/BodyActivities/BodyTableActivity", DoNotGenerateAcw=true)]
-	public class BodyTableActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.TableBaseActivity {
+	public class BodyTableActivity : global::Com.Selridex.Cyvirel.Activities.TableBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

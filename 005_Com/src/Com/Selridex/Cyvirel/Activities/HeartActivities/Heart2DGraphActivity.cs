@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.HeartActivities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.HeartActivities']/class[@name='Heart2DGraphActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/HeartActivities/Heart2DGraphActivity", DoNotGenerateAcw=true)]
-	public class Heart2DGraphActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.GraphBaseActivity {
+	public class Heart2DGraphActivity : global::Com.Selridex.Cyvirel.Activities.GraphBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

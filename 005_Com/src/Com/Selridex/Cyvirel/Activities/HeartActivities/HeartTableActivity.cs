@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.HeartActivities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.HeartActivities']/class[@name='HeartTableActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/HeartActivities/HeartTableActivity", DoNotGenerateAcw=true)]
-	public class HeartTableActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.TableBaseActivity {
+	public class HeartTableActivity : global::Com.Selridex.Cyvirel.Activities.TableBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

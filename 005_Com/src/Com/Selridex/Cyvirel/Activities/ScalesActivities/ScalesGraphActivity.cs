@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.ScalesActivities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.ScalesActivities']/class[@name='ScalesGraphActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/ScalesActivities/ScalesGraphActivity", DoNotGenerateAcw=true)]
-	public class ScalesGraphActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.GraphBaseActivity {
+	public class ScalesGraphActivity : global::Com.Selridex.Cyvirel.Activities.GraphBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

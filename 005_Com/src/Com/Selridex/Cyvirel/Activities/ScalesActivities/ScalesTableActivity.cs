@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Selridex.Cyvirel.Activities.ScalesActivities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.ScalesActivities']/class[@name='ScalesTableActivity']"
 	[global::Android.Runtime.Register ("com/selridex/cyvirel/Activities/ScalesActivities/ScalesTableActivity", DoNotGenerateAcw=true)]
-	public class ScalesTableActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.TableBaseActivity {
+	public class ScalesTableActivity : global::Com.Selridex.Cyvirel.Activities.TableBaseActivity {
 
 		/// <summary>
 		/// Handle of the Java class, shared through the static _members.

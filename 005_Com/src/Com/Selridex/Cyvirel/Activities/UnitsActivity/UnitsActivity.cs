@@ -7,7 +7,7 @@ namespace Com.Selridex.Cyvirel.Activities.UnitsActivity
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Activities.UnitsActivity']/class[@name='UnitsActivity']"
 	[global::Android.Runtime.Register("com/selridex/cyvirel/Activities/UnitsActivity/UnitsActivity", DoNotGenerateAcw=true)]
-	public class UnitsActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity {
+	public class UnitsActivity : global::Com.Selridex.Cyvirel.Activities.BaseActivity.BaseActivity {
 		/// <summary>
 		/// Peer of the Java class UnitsActivity in a package also named UnitsActivity, hence the
 		/// repeated segment in the JNI name. Only the no-argument constructor is bound.

@@ -8,7 +8,7 @@ namespace Com.Selridex.Cyvirel.Controls.SpinnerView {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.Controls.SpinnerView']/class[@name='DateSpinner']"
 	[Register ("com/selridex/cyvirel/Controls/SpinnerView/DateSpinner", DoNotGenerateAcw=true)]
-	public class DateSpinner : global::Android.Widget.RelativeLayout, global::Com.Selridex.Cyvirel.Controls.SpinnerView.ISpinnerListener {
+	public class DateSpinner : global::Android.Widget.RelativeLayout, global::Com.Selridex.Cyvirel.Controls.SpinnerView.SpinnerView.ISpinnerListener {
 
 		/// <summary>
 		/// Must name the same Java class as the Register attribute; a mismatch breaks every method

@@ -3,7 +3,7 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using CyviRel.Native.System.Metrics;
+using static CyviRel.Native.System.Metrics;
 
 namespace CyviRel.Native.DataStore.UserDataInterface.MeasurementDatabases {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.DataStore.UserDataInterface.MeasurementDatabases']/class[@name='MeasurementDatabaseHandler']"
