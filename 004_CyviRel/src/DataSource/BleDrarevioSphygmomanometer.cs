@@ -172,7 +172,7 @@ namespace CyviRel.DataSource
 		protected override void DidWriteCharacteristicValue(BleCharacteristic characteristic)
         {
             // Outside pairing, writing the verification code is taken as successful verification.
-            if (!_isPairing && characteristic == _uploadCharacteristic && characteristic.Value?[0] == VERIFICATION_CODE_COMMAND)
+            if (!_isPairing && characteristic == _writeCharacteristic && characteristic.Value?[0] == VERIFICATION_CODE_COMMAND)
             {
                 _isVerified = true;
             }

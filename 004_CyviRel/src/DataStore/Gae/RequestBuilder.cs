@@ -19,7 +19,7 @@ namespace CyviRel.AndroidBindings.DataStore.Gae
     /// </summary>
     public class RequestBuilder
     {
-        public const string BaseUrlVariable = "CYVIREL_BACKEND_URL";
+        private const string BaseUrlVariable = "CYVIREL_BACKEND_URL";
 
         private const string UserKey = AppEngineConstants.JsonKeyUserId;
         private const string Timestamp = AppEngineConstants.JsonKeyTimestamp;
