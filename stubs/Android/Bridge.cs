@@ -58,7 +58,6 @@ namespace Java.Interop
 		static readonly Dictionary<(string, string), Body> bodies = new Dictionary<(string, string), Body> ();
 
 		public static void Register (string jniClass, string id, Body body) { lock (bodies) bodies [(jniClass, id)] = body; }
-		public static void Clear () { lock (bodies) bodies.Clear (); }
 		internal static Body Find (string jniClass, string id) { lock (bodies) return bodies.TryGetValue ((jniClass, id), out var b) ? b : null; }
 
 		/// <summary>Field values in managed form (string, peer, managed array, boxed primitive); fieldId as the bindings pass it ("Email.Ljava/lang/String;").</summary>
@@ -483,20 +482,11 @@ namespace Android.Runtime
 	{
 		public RaiseThrowableEventArgs (Exception e) { Exception = e; }
 		public Exception Exception { get; }
-		public bool Handled { get; set; }
 	}
 
 	public static class AndroidEnvironment
 	{
 		public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
-
-		/// <summary>What Android does with an exception that reaches Java: the subscribers hear of it.</summary>
-		public static bool RaiseThrowable (Exception e)
-		{
-			var args = new RaiseThrowableEventArgs (e);
-			UnhandledExceptionRaiser?.Invoke (null, args);
-			return args.Handled;
-		}
 	}
 
 	public static unsafe class JNIEnv
