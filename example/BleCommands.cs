@@ -1,5 +1,5 @@
 // The start's Bluetooth commands (job 6): what the Java screens call on the BleCyviRel that Interop.Instance creates,
-// with the stand-in monitor (holding two measurements) in reach.
+// with the stand-in monitor in reach; `measure` takes a reading on it.
 using System;
 using CyviRel.Native.DataSource;
 using CyviRel.Native.DataStore.UserData;
@@ -52,6 +52,16 @@ namespace CyviRel.Example
                         Console.WriteLine(ok ? $"read {handler.Records.Count} records" : "read failed");
                         return true;
                     }
+                case "measure":
+                    {
+                        if (w.Length != 4)
+                            throw new FormatException();
+                        (int systolic, int diastolic, int bpm) = (int.Parse(w[1]), int.Parse(w[2]), int.Parse(w[3]));
+                        bleSetup();
+                        monitor.AddMeasurement(systolic, diastolic, bpm, DateTime.Now);
+                        Console.WriteLine($"measured {systolic}/{diastolic} mmHg, {bpm} bpm");
+                        return true;
+                    }
                 case "icon":
                     {
                         bleSetup();
@@ -68,8 +78,6 @@ namespace CyviRel.Example
             if (ble != null)
                 return;
             monitor = new BloodPressureMonitor();
-            monitor.AddMeasurement(120, 80, 70, DateTime.Now.AddHours(-2));
-            monitor.AddMeasurement(135, 85, 72, DateTime.Now.AddHours(-1));
             bleUser = new ProfileSetupData { Name = "Example User" };
             ble = Native.Interop.Instance.CreateBleCyviRel(new Android.Content.Context(), bleUser, null);
         }

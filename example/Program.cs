@@ -15,8 +15,9 @@ namespace CyviRel.Example
         const string usage = "usage: open <prefix> <userKey> | add <body|scales|heart> <time> <values...> | update <type> <id> <time> <values...> | delete <type> <id> | "
             + "first|last <type> [coreField] | next|previous <type> <id> [coreField] | closest <type> <time> [coreField] | between <type> <start> <end> <asc|desc> [coreField] | "
             + "sync | register <email> <password> <name> <male|female> <dob yyyy-MM-dd> <heightCm> | check <key> | signin <email> <password> | info <key> | "
-            + "updateuser <key> <email> <password> <name> <male|female> <dob yyyy-MM-dd> <heightCm> | picture <key> | reset <email> | pair <userNumber> | read | icon <deviceName> | quit   (time: yyyy-MM-ddTHH:mm:ss; "
+            + "updateuser <key> <email> <password> <name> <male|female> <dob yyyy-MM-dd> <heightCm> | picture <key> | reset <email> | pair <userNumber> | measure <systolic> <diastolic> <bpm> | read | icon <deviceName> | quit   (time: yyyy-MM-ddTHH:mm:ss; "
             + "values: body waist neck upperArm chest thigh calf hips; scales weight bodyFat bmi muscleMass bodyWater bmr boneMass; heart systolic diastolic bpm)";
+        static readonly string[] storeCommands = { "add", "update", "delete", "first", "last", "next", "previous", "closest", "between", "sync" };
 
         static DataInterface store;
 
@@ -52,6 +53,11 @@ namespace CyviRel.Example
 
         static bool storeCommand(string[] w)
         {
+            if (store == null && Array.IndexOf(storeCommands, w[0]) >= 0)
+            {
+                Console.WriteLine("no open store: open <prefix> <userKey> first");
+                return true;
+            }
             switch (w[0])
             {
                 case "open":
