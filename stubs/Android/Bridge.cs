@@ -61,7 +61,7 @@ namespace Java.Interop
 		internal static Body Find (string jniClass, string id) { lock (bodies) return bodies.TryGetValue ((jniClass, id), out var b) ? b : null; }
 
 		/// <summary>Field values in managed form (string, peer, managed array, boxed primitive); fieldId as the bindings pass it ("Email.Ljava/lang/String;").</summary>
-		public static object GetFieldValue (Java.Lang.Object self, string fieldId) => Store.ToManaged (Desc (fieldId), Store.Field (self.Handle, null, fieldId));
+		public static object GetFieldValue (Java.Lang.Object self, string fieldId) => Store.ToManaged (Store.Field (self.Handle, null, fieldId));
 		public static void SetFieldValue (Java.Lang.Object self, string fieldId, object value) => Store.SetField (self.Handle, null, fieldId, Store.ToRaw (Desc (fieldId), value));
 		static string Desc (string fieldId) => fieldId.Substring (fieldId.IndexOf ('.') + 1);
 	}
@@ -356,7 +356,7 @@ namespace Java.Interop
 			var args = new object [descs.Count];
 			var raws = new object [descs.Count];
 			for (int k = 0; k < args.Length; k++)
-				args [k] = ToManaged (descs [k], raws [k] = Read (descs [k] [0], a [k]));
+				args [k] = ToManaged (raws [k] = Read (descs [k] [0], a [k]));
 			var selfPeer = self == IntPtr.Zero ? null : Java.Lang.Object.GetObject<Java.Lang.Object> (self, JniHandleOwnership.DoNotTransfer);
 			var body = classes.Select (c => JavaHalf.Find (c, id)).FirstOrDefault (b => b != null);
 			if (body != null)
@@ -377,7 +377,7 @@ namespace Java.Interop
 			if (prop != null && args.Length == 0 && ret != "V") {
 				object v;
 				lock (gate) Fields (self, cls).TryGetValue (prop, out v);
-				return v == null ? Default (ret [0]) : ToRaw (ret, ToManaged (ret, v));
+				return v == null ? Default (ret [0]) : ToRaw (ret, ToManaged (v));
 			}
 			return Default (ret [0]);
 		}
@@ -387,7 +387,7 @@ namespace Java.Interop
 		};
 
 		/// <summary>Raw (primitive or handle) to managed: string, managed array, peer, boxed primitive.</summary>
-		internal static object ToManaged (string desc, object raw)
+		internal static object ToManaged (object raw)
 		{
 			if (!(raw is IntPtr h))
 				return raw;
@@ -399,7 +399,7 @@ namespace Java.Interop
 			if (e.Value is string s)
 				return s;
 			if (e.Value is IntPtr [] hs)
-				return hs.Select (x => ToManaged ("L", x)).ToArray ();
+				return hs.Select (x => ToManaged (x)).ToArray ();
 			if (e.Value is Array arr)
 				return arr;
 			return Java.Lang.Object.GetObject<Java.Lang.Object> (h, JniHandleOwnership.DoNotTransfer);
@@ -561,7 +561,7 @@ namespace Android.Runtime
 
 		internal static object Element (IntPtr h, Type t)
 		{
-			var m = Store.ToManaged ("L", h);
+			var m = Store.ToManaged (h);
 			if (m == null || t.IsInstanceOfType (m))
 				return m;
 			return typeof (Java.Lang.Object).GetMethod ("GetObject", new [] { typeof (IntPtr), typeof (JniHandleOwnership) })
