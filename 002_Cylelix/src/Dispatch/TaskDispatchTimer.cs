@@ -55,10 +55,14 @@ namespace Cylelix.Dispatch
             // stopped or restarted timer does nothing.
             _state = new object();
 
-            // A period of -1 ms makes the timer one-shot.
-            _timer = new Timer(timerFired, _state, interval, repeat ? interval : TimeSpan.FromMilliseconds(-1));
+            // Created unarmed so the state below is set before any firing can be seen.
+            var timer = new Timer(timerFired, _state, TimeSpan.FromMilliseconds(-1), TimeSpan.FromMilliseconds(-1));
+            _timer = timer;
             _repeating = repeat;
             _running = true;
+
+            // A period of -1 ms makes the timer one-shot.
+            timer.Change(interval, repeat ? interval : TimeSpan.FromMilliseconds(-1));
         }
 
         public void stop()
