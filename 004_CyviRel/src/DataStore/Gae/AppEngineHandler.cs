@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -233,7 +234,7 @@ namespace CyviRel.DataStore.Gae
                 // The server time has no zone and is parsed exactly as written, for example
                 // "2019-03-04 17:05:09", with no conversion to UTC. Any other format throws.
                 var updateTime = DateTime.ParseExact(jsonObject["LastUpdateTime"].Value<string>(), "yyyy-MM-dd HH:mm:ss",
-                    null
+                    CultureInfo.InvariantCulture
                 );
 
                 return (result, updateTime, moreMeasurements);
