@@ -236,12 +236,12 @@ namespace Com.Selridex.Cyvirel.Controls.GraphView
 			}
 			set {
 				ITraceListenerImplementor? __v = ImplTrace;
-				// Setting Trace only swaps the handler on the existing implementor; it never calls
-				// SetTraceListener, so Java learns of a new implementor only through a separate
-				// SetTraceListener call.
+				// Setting Trace swaps the handler on the existing implementor; a new implementor
+				// is registered with Java through SetTraceListener.
 				if (__v == null) {
 					__v = new ITraceListenerImplementor ();
 					ImplTrace = __v;
+					SetTraceListener (__v);
 				}
 				// Assigning null leaves the implementor in place but makes it return the default
 				// colour 0.
