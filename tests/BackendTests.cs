@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -145,7 +146,11 @@ namespace CyviRel.Tests
             syncNow(first);
 
             var second = Native.Interop.Instance.CreateDataInterface("b" + unique(), key, null);
-            syncNow(second);
+            // A device calendar other than the server's leaves the server time as written.
+            var culture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("ar-SA");
+            try { syncNow(second); }
+            finally { CultureInfo.DefaultThreadCurrentCulture = culture; }
             Assert.Equal(new[] { 100.0, 150, 102, 104 }, systolics(second));
         }
 

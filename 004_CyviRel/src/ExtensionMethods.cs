@@ -1,6 +1,7 @@
 using Android.Graphics.Drawables;
 using Java.Util;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -80,7 +81,7 @@ namespace CyviRel
         /// </summary>
         public static DateTime toDateTime(this string dateTimeStr)
         {
-            DateTime dateTime = DateTime.ParseExact(dateTimeStr, "d-MM-yyyy HH:mm:ss", null);
+            DateTime dateTime = DateTime.ParseExact(dateTimeStr, "d-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             dateTime = new DateTime(dateTime.Year, dateTime.Month, dateTime.Day,
                 dateTime.Hour, dateTime.Minute, dateTime.Second, DateTimeKind.Local);
             return dateTime;
@@ -91,7 +92,7 @@ namespace CyviRel
         /// </summary>
         public static DateTime toDate(this string dateStr)
         {
-            DateTime date = DateTime.ParseExact(dateStr, "dd-MM-yyyy", null);
+            DateTime date = DateTime.ParseExact(dateStr, "dd-MM-yyyy", CultureInfo.InvariantCulture);
             date = new DateTime(date.Year, date.Month, date.Day, 0, 0, 0, DateTimeKind.Local);
             return date;
         }
@@ -101,7 +102,7 @@ namespace CyviRel
         /// </summary>
         public static string toGaeString(this DateTime dateTime)
         {
-            return dateTime.ToString("dd-MM-yyyy HH:mm:ss");
+            return dateTime.ToString("dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Newtonsoft.Json;
 using Native_ = CyviRel.Native.DataStore.UserData;
 
@@ -9,6 +10,7 @@ namespace CyviRel.DataStore.UserData
         {
             // Reads and writes dates with day and month unpadded, for example "5-3-2024".
             DateTimeFormat = "d-M-yyyy";
+            Culture = CultureInfo.InvariantCulture;
         }
     }
 }

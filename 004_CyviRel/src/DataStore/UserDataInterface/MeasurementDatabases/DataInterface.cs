@@ -8,6 +8,7 @@ using Cylelix.Dispatch;
 using Cylelix.Sqlite;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -467,7 +468,7 @@ namespace CyviRel.DataStore.UserDataInterface.MeasurementDatabases
                     text = text.Split(',')[0];  // For some old db files that were left uncorrected by the legacy dbs
                     // The format is fixed and parsing is culture-independent. Any failure leaves
                     // lastUpdateTime at its default, which makes the next sync a full download.
-                    var dt = DateTime.ParseExact(text, "dd-MM-yyyy HH:mm:ss", null).ToLocalTime();
+                    var dt = DateTime.ParseExact(text, "dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture).ToLocalTime();
 
                     Log.d(this, "", $"Settings last touch timestamp for all caches to '{text}' ({dt}) read from old timestamp file");
                     _weigthMeasurements.lastUpdateTime = dt;
