@@ -31,10 +31,10 @@ namespace Cylelix.Async
         /// pre-check is made.
         /// </summary>
         public static Task<bool> When(this INotifyPropertyChanged this_, CancellationToken ct)
-            => When(this_, (n) => true, false, -1, ct);
+            => When(this_, (n) => true, false, Timeout.Infinite, ct);
 
         public static Task<bool> When(this INotifyPropertyChanged this_, Func<INotifyPropertyChanged, bool> condition, CancellationToken ct)
-            => When(this_, condition, true, -1, ct);
+            => When(this_, condition, true, Timeout.Infinite, ct);
 
         /// <summary>
         /// (int)TotalMilliseconds truncates, so 1.9 ms becomes 1. TimeSpan.Zero times out at once,
@@ -75,8 +75,7 @@ namespace Cylelix.Async
 
             // preCheck is passed on so the condition is tested again after subscribing. A change
             // between the first check and the subscription is not missed.
-            var tcs2 = new PropertyChangedTcs<INotifyPropertyChanged>(this_, condition, preCheck, timeout, ct);
-            return tcs2.Task;
+            return new PropertyChangedTcs<INotifyPropertyChanged>(this_, condition, preCheck, timeout, ct).Task;
         }
     }
     #endregion

@@ -18,7 +18,7 @@ namespace Cylelix.Async
         private Timer _timer;
         private TaskCompletionSource<bool> _tcs = new TaskCompletionSource<bool>();
 
-        public PropertyChangedTcs(T notifier, Func<T, bool> condition, bool preCheck, int timeout = -1, CancellationToken ct = default)
+        public PropertyChangedTcs(T notifier, Func<T, bool> condition, bool preCheck, int timeout = Timeout.Infinite, CancellationToken ct = default)
         {
             _condition = condition;
             _notifier = notifier;
@@ -78,10 +78,10 @@ namespace Cylelix.Async
                 if (cancel.CanBeCanceled)
                     _cancelCtr = cancel.Register((o) => ((PropertyChangedTcs<T>)o).trySetCancelled(), this);
 
-                // -1 means no timer, and a period of -1 makes it one-shot. Other negative values
-                // make Timer throw ArgumentOutOfRangeException.
-                if (timeout != -1)
-                    _timer = new Timer((o) => ((PropertyChangedTcs<T>)o).trySetResult(false), this, timeout, -1);
+                // Timeout.Infinite means no timer, and an infinite period makes it one-shot. Other
+                // negative values make Timer throw ArgumentOutOfRangeException.
+                if (timeout != Timeout.Infinite)
+                    _timer = new Timer((o) => ((PropertyChangedTcs<T>)o).trySetResult(false), this, timeout, Timeout.Infinite);
             }
         }
 

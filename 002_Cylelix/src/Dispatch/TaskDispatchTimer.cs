@@ -56,13 +56,13 @@ namespace Cylelix.Dispatch
             _state = new object();
 
             // Created unarmed so the state below is set before any firing can be seen.
-            var timer = new Timer(timerFired, _state, TimeSpan.FromMilliseconds(-1), TimeSpan.FromMilliseconds(-1));
+            var timer = new Timer(timerFired, _state, Timeout.InfiniteTimeSpan, Timeout.InfiniteTimeSpan);
             _timer = timer;
             _repeating = repeat;
             _running = true;
 
-            // A period of -1 ms makes the timer one-shot.
-            timer.Change(interval, repeat ? interval : TimeSpan.FromMilliseconds(-1));
+            // An infinite period makes the timer one-shot.
+            timer.Change(interval, repeat ? interval : Timeout.InfiniteTimeSpan);
         }
 
         public void stop()
