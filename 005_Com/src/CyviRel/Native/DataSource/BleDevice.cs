@@ -1100,4 +1100,61 @@ namespace CyviRel.Native.DataSource
 			}
 		}
 	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDevice']"
+	[global::Android.Runtime.Register ("com/selridex/cyvirel/DataSource/BleDevice", DoNotGenerateAcw=true)]
+	internal class BleDeviceInvoker : BleDevice {
+		/// <summary>
+		/// The Java name is the base class, but the managed type is this invoker. Java objects
+		/// whose concrete class has no managed binding are wrapped with this type.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selridex/cyvirel/DataSource/BleDevice", typeof (BleDeviceInvoker));
+
+		public BleDeviceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Reads the user count from the Java object on every access. Nothing is cached.
+		/// </summary>
+		public override unsafe int NumSupportedUsers {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDevice']/method[@name='getNumSupportedUsers' and count(parameter)=0]"
+			[Register ("getNumSupportedUsers", "()I", "GetGetNumSupportedUsersHandler")]
+			get {
+				const string __id = "getNumSupportedUsers.()I";
+				// An abstract invoke always dispatches on the Java object's real class, because
+				// the Java type here has no body of its own to call.
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				return __rm;
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDevice']/method[@name='keepAwake' and count(parameter)=0]"
+		[Register ("keepAwake", "()V", "GetKeepAwakeHandler")]
+		public override unsafe void KeepAwake ()
+		{
+			const string __id = "keepAwake.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDevice']/method[@name='onCharacteristicChanged' and count(parameter)=2 and parameter[1][@type='android.bluetooth.BluetoothGatt'] and parameter[2][@type='android.bluetooth.BluetoothGattCharacteristic']]"
+		[Register ("onCharacteristicChanged", "(Landroid/bluetooth/BluetoothGatt;Landroid/bluetooth/BluetoothGattCharacteristic;)V", "GetOnCharacteristicChanged_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_Handler")]
+		public override unsafe void OnCharacteristicChanged (global::Android.Bluetooth.BluetoothGatt p0, global::Android.Bluetooth.BluetoothGattCharacteristic p1)
+		{
+			const string __id = "onCharacteristicChanged.(Landroid/bluetooth/BluetoothGatt;Landroid/bluetooth/BluetoothGattCharacteristic;)V";
+			// The stack buffer only has to live for this single call. Java does not keep it.
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			// A null argument is passed to Java as a null reference. Otherwise the cast reaches
+			// the Java handle.
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+	}
 }
