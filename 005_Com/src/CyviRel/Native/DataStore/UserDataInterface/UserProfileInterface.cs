@@ -7,7 +7,6 @@ using Java.Interop;
 
 using Com.Selridex.Cyvirel.AppSettings;
 using Com.Selridex.Cyvirel.Controls.IconDockView;
-using JObject = Java.Lang.Object;
 
 namespace CyviRel.Native.DataStore.UserDataInterface
 {

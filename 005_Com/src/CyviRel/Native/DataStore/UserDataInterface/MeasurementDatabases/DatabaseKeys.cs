@@ -2,7 +2,6 @@ using System;
 
 using Android.Runtime;
 using Java.Interop;
-using JObject = Java.Lang.Object;
 
 namespace CyviRel.Native.DataStore.UserDataInterface.MeasurementDatabases
 {
