@@ -46,7 +46,7 @@ namespace CyviRel
 
 			// handling of exception in Asynchronous code
 			TaskScheduler.UnobservedTaskException += (s, e) => {
-				Log.f(this, "", "An unhandled task exception occured", (Exception)e.Exception);
+				Log.f(this, "", "An unhandled task exception occured", e.Exception);
 				Microsoft.AppCenter.Crashes.Crashes.TrackError(e.Exception, new Dictionary<string, string> { {"Thread", Thread.CurrentThread.Name} });
 			};
 

@@ -17,8 +17,7 @@ namespace CyviRel
         /// </summary>
         public static Date toNative(this DateTime dateTime)
         {
-            DateTime utcDateTime = dateTime.ToUniversalTime();
-            return new Date((long)(utcDateTime - EPOCH).TotalMilliseconds);
+            return new Date((long)(dateTime.ToUniversalTime() - EPOCH).TotalMilliseconds);
         }
 
         /// <summary>

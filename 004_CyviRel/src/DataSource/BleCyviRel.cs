@@ -16,10 +16,8 @@ namespace CyviRel.DataSource
         /// </summary>
         public BleCyviRel(Context context, Native.DataStore.UserData.ProfileSetupData userInfo, Native_.ILogHandler logHandler) : base(context, userInfo, logHandler)
         {
-            BleDrarevioBpa9301EuDeviceFactory bp9301InfoCenterDeviceFactory = new BleDrarevioBpa9301EuDeviceFactory();
-
             // Register the device types we support with the central manager
-            BleManager.RegisterDeviceType(bp9301InfoCenterDeviceFactory);
+            BleManager.RegisterDeviceType(new BleDrarevioBpa9301EuDeviceFactory());
         }
 
         public override Bitmap ImageForDevice(string deviceName)

@@ -186,7 +186,7 @@ namespace CyviRel.DataSource
             if (characteristic == _uploadCharacteristic)
             {
                 byte[] data = _uploadCharacteristic.Value;
-                byte? command = (data != null && data.Length > 0) ? data[0] : (byte?)null;
+                byte? command = (data != null && data.Length > 0) ? data[0] : null;
                 if (command.HasValue)
                 {
                     switch (command.Value)
@@ -383,8 +383,7 @@ namespace CyviRel.DataSource
                     + $"userId={userId}");
                 // The record is stored under this connection's user number, not the user id in the
                 // packet.
-                SphygmomanometerData record = new SphygmomanometerData(UserNumber, timestamp.toNative(), heartRate, systolic, diastolic);
-                _records.Add(record);
+                _records.Add(new SphygmomanometerData(UserNumber, timestamp.toNative(), heartRate, systolic, diastolic));
             }
         }
     }

@@ -83,9 +83,7 @@ namespace CyviRel.DataStore.Gae
                 return null;
             }
 
-            var wrapper = getUserDataFromJson(response);
-
-            return wrapper;
+            return getUserDataFromJson(response);
         }
 
         /// <summary>
@@ -133,9 +131,7 @@ namespace CyviRel.DataStore.Gae
                 data.InvalidateData();
             }
 
-            var wrapper = new ProfileSetupResponseWrapper(data, responseMessage, responseCode);
-
-            return wrapper;
+            return new ProfileSetupResponseWrapper(data, responseMessage, responseCode);
         }
 
         public override string UpdateUserInformation (ProfileSetupData userData, string timestamp)
@@ -170,10 +166,9 @@ namespace CyviRel.DataStore.Gae
                             // returned.
                             var profilePicture = BitmapFactory.DecodeByteArray(profilePictureBytes, 0, profilePictureBytes.Length);
 
-                            var profilePictureData = new GaeProfilePictureData(
+                            return new GaeProfilePictureData(
                                 profilePicture, response.Value<string>("timestamp")
                             );
-                            return profilePictureData;
                         } catch (Exception e) {
                             Console.WriteLine($"Error: Failed to decode user profile picture: {e}");
                         }
@@ -400,9 +395,7 @@ namespace CyviRel.DataStore.Gae
             }
 
             try {
-                var result = JsonConvert.DeserializeObject<JObject>(jsonData);
-
-                return result;
+                return JsonConvert.DeserializeObject<JObject>(jsonData);
             } catch (Exception e) {
                 // Text that is not a JSON object, such as an HTML error page, is logged in full
                 // along with the url and turned into null.
@@ -446,9 +439,7 @@ namespace CyviRel.DataStore.Gae
                 jsonData = Encoding.UTF8.GetString(memoryStream.ToArray());
             }
 
-            var result = JsonConvert.DeserializeObject<JObject>(jsonData);
-
-            return result;
+            return JsonConvert.DeserializeObject<JObject>(jsonData);
         }
 
         /// <summary>

@@ -126,7 +126,7 @@ namespace CyviRel.DataStore.UserData {
         }
 
         public static BodyData From(global::CyviRel.Native.DataStore.UserData.BodyMeasurementData source) {
-            var d = new BodyData(
+            return new BodyData(
                 id: source.MeasurementId,
                 timestamp: NativeExtensions.toManaged(source.Date),
                 comments: source.MeasurementComment,
@@ -138,7 +138,6 @@ namespace CyviRel.DataStore.UserData {
                 upperArm: source.UpperArmMeasurement,
                 waist: source.WaistMeasurement
             );
-            return d;
         }
 
         /// <summary>
@@ -208,7 +207,7 @@ namespace CyviRel.DataStore.UserData {
         }
 
         public static WeightData From(global::CyviRel.Native.DataStore.UserData.WeightMeasurementData source) {
-            var d = new WeightData(
+            return new WeightData(
                 id: source.MeasurementId,
                 timestamp: NativeExtensions.toManaged(source.Date),
                 comments: source.MeasurementComment,
@@ -220,7 +219,6 @@ namespace CyviRel.DataStore.UserData {
                 boneMass: source.BoneMass,
                 bmr: source.Bmr
             );
-            return d;
         }
 
         /// <summary>
@@ -294,7 +292,7 @@ namespace CyviRel.DataStore.UserData {
         }
 
         public static HeartData From(global::CyviRel.Native.DataStore.UserData.BloodPressureData source) {
-            var d = new HeartData(
+            return new HeartData(
                 id: source.MeasurementId,
                 timestamp: NativeExtensions.toManaged(source.Date),
                 comments: source.MeasurementComment,
@@ -302,7 +300,6 @@ namespace CyviRel.DataStore.UserData {
                 diastolic: source.Diastolic,
                 bpm: source.Bpm
             );
-            return d;
         }
 
         /// <summary>
