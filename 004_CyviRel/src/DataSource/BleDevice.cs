@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Android.Bluetooth;
 using Java.Util;
-using ManagedDeviceType = CyviRel.Native.DataSource.DeviceType;
+using NativeDeviceType = CyviRel.Native.DataSource.DeviceType;
 using Native_ = CyviRel.Native.DataSource;
 using Queue = System.Collections.Generic.Queue<int>;
 
@@ -66,7 +66,7 @@ namespace CyviRel.DataSource
         /// Keeps its own copies of type and names so the overridden properties return exactly what
         /// the constructor received.
         /// </summary>
-        public BleDevice(BlePeripheral peripheral, ManagedDeviceType type, string friendlyName, string deviceName,
+        public BleDevice(BlePeripheral peripheral, NativeDeviceType type, string friendlyName, string deviceName,
             CyviRel.Native.DataStore.UserData.ProfileSetupData userInfo, int userNumber, string password)
             : base(peripheral.native, type, friendlyName, deviceName, userInfo, userNumber, password)
         {
@@ -77,11 +77,11 @@ namespace CyviRel.DataSource
 
         #region properties
 
-        ManagedDeviceType _deviceType;
+        NativeDeviceType _deviceType;
         string _friendlyName;
         string _deviceName;
 
-        public override ManagedDeviceType DeviceType { get { return _deviceType; } }
+        public override NativeDeviceType DeviceType { get { return _deviceType; } }
         public override string DeviceFriendlyName { get { return _friendlyName; } }
         public override string DeviceName { get { return _deviceName; } }
 
@@ -115,8 +115,7 @@ namespace CyviRel.DataSource
                 NotifyOperationFailed();
                 return;
             }
-            int t = _taskQueue.Dequeue();
-            DoTask(t);
+            DoTask(_taskQueue.Dequeue());
         }
 
         #endregion

@@ -313,8 +313,7 @@ namespace CyviRel.DataStore.UserDataInterface.MeasurementDatabases
         //=============================================================================================
         DataStore.UserData.Data[] measurementsOfType(MajorType type, int coreField)
         {
-            var data = _metrics[type];
-            var ms = data.byDate;
+            var ms = _metrics[type].byDate;
             // A coreField of -1 means no filtering. Otherwise, entries whose value for that field
             // is -1 are dropped. Next, previous, nearest and range lookups then only move between
             // entries that hold that field.
@@ -379,7 +378,7 @@ namespace CyviRel.DataStore.UserDataInterface.MeasurementDatabases
 			const string bodyCols = commonCols + ", Neck, UpperArm, Chest, Waist, Hips, Thigh, Calf";
 			const string heartCols = commonCols + ", Systolic, Diastolic, Bpm";
 
-			const string weightTaskCol = "Task";
+			const string taskCol = "Task";
 
 			var location = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/../databases";
 			const string measurementDb = "measurementDatabase";
@@ -506,7 +505,7 @@ namespace CyviRel.DataStore.UserDataInterface.MeasurementDatabases
 
 				// Each transaction row is a measurement's columns followed by its task column. col
 				// is left after the measurement fields, so the task is read next.
-				db.execute("SELECT " + weightCols + "," + weightTaskCol + " FROM " + string.Format(transactionTableNameFormat, weightTable),
+				db.execute("SELECT " + weightCols + "," + taskCol + " FROM " + string.Format(transactionTableNameFormat, weightTable),
 					(stmt, row) =>
 					{
 						var col = 0;
@@ -517,7 +516,7 @@ namespace CyviRel.DataStore.UserDataInterface.MeasurementDatabases
 						return false;
 					});
 
-				db.execute("SELECT " + bodyCols + "," + weightTaskCol + " FROM " + string.Format(transactionTableNameFormat, bodyTable),
+				db.execute("SELECT " + bodyCols + "," + taskCol + " FROM " + string.Format(transactionTableNameFormat, bodyTable),
 					(stmt, row) =>
 					{
 						var col = 0;
@@ -528,7 +527,7 @@ namespace CyviRel.DataStore.UserDataInterface.MeasurementDatabases
 						return false;
 					});
 
-				db.execute("SELECT " + heartCols + "," + weightTaskCol + " FROM " + string.Format(transactionTableNameFormat, heartTable),
+				db.execute("SELECT " + heartCols + "," + taskCol + " FROM " + string.Format(transactionTableNameFormat, heartTable),
 					(stmt, row) =>
 					{
 						var col = 0;
