@@ -75,7 +75,7 @@ namespace CyviRel.Native.DataSource
                 // callbacks made from inside that constructor find this peer. TransferLocalRef
                 // hands the local reference over to the peer.
                 base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (IJavaPeerable)this, __args);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef(native_friendlyName);
                 JNIEnv.DeleteLocalRef(native_deviceName);
@@ -122,7 +122,7 @@ namespace CyviRel.Native.DataSource
                     return;
                 var __r = _members.InstanceMethods.StartCreateInstance(__id, base.GetType(), null);
                 base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (IJavaPeerable)this, null);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, null);
             }
 
             /// <summary>
@@ -168,7 +168,7 @@ namespace CyviRel.Native.DataSource
                     __args[3] = new JniArgumentValue(native_password);
                     // Uses virtual dispatch, so a Java subclass that overrides createDevice is
                     // honoured.
-                    var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, (IJavaPeerable)this, __args);
+                    var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                     // The wrapper takes over the returned local reference. A null Java result
                     // gives null.
                     return global::Java.Lang.Object.GetObject<global::CyviRel.Native.DataSource.BleDevice>(__rm.Handle, JniHandleOwnership.TransferLocalRef);

@@ -74,7 +74,7 @@ namespace CyviRel.Native.DataSource
                 // callbacks from that constructor reach this peer. TransferLocalRef passes
                 // ownership of the local reference to the peer.
                 base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (IJavaPeerable)this, __args);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef(native_friendlyName);
                 JNIEnv.DeleteLocalRef(native_deviceName);
@@ -121,7 +121,7 @@ namespace CyviRel.Native.DataSource
                     return;
                 var __r = _members.InstanceMethods.StartCreateInstance(__id, base.GetType(), null);
                 base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (IJavaPeerable)this, null);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, null);
             }
 
             /// <summary>
@@ -164,7 +164,7 @@ namespace CyviRel.Native.DataSource
                     __args[2] = new JniArgumentValue(userNumber);
                     __args[3] = new JniArgumentValue(native_password);
                     // Because dispatch is virtual, a Java subclass's createDevice override runs.
-                    var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, (IJavaPeerable)this, __args);
+                    var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                     // Ownership of the returned local reference passes to the wrapper. A null Java
                     // result returns null.
                     return global::Java.Lang.Object.GetObject<global::CyviRel.Native.DataSource.BleDevice>(__rm.Handle, JniHandleOwnership.TransferLocalRef);

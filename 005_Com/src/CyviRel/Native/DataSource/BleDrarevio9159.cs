@@ -74,7 +74,7 @@ namespace CyviRel.Native.DataSource
                 // constructor, so callbacks from that constructor find it. TransferLocalRef moves
                 // the local reference into the peer.
                 base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (IJavaPeerable)this, __args);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef(native_friendlyName);
                 JNIEnv.DeleteLocalRef(native_deviceName);
@@ -121,7 +121,7 @@ namespace CyviRel.Native.DataSource
                     return;
                 var __r = _members.InstanceMethods.StartCreateInstance(__id, base.GetType(), null);
                 base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (IJavaPeerable)this, null);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, null);
             }
 
             /// <summary>
@@ -167,7 +167,7 @@ namespace CyviRel.Native.DataSource
                     __args[3] = new JniArgumentValue(native_password);
                     // Dispatches virtually, so an override of createDevice in a Java subclass is
                     // used.
-                    var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, (IJavaPeerable)this, __args);
+                    var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                     // The wrapper takes ownership of the returned local reference. A null result
                     // from Java yields null.
                     return global::Java.Lang.Object.GetObject<global::CyviRel.Native.DataSource.BleDevice>(__rm.Handle, JniHandleOwnership.TransferLocalRef);

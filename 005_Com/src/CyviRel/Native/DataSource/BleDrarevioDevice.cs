@@ -165,7 +165,7 @@ namespace CyviRel.Native.DataSource
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDrarevioDevice']/method[@name='onUploadDataPacketReceived' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothGattCharacteristic']]"
 		[Register ("onUploadDataPacketReceived", "(Landroid/bluetooth/BluetoothGattCharacteristic;)V", "GetOnUploadDataPacketReceived_Landroid_bluetooth_BluetoothGattCharacteristic_Handler")]
-		protected abstract unsafe void OnUploadDataPacketReceived (global::Android.Bluetooth.BluetoothGattCharacteristic? p0);
+		protected abstract unsafe void OnUploadDataPacketReceived (global::Android.Bluetooth.BluetoothGattCharacteristic? characteristic);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDrarevioDevice']/method[@name='sendCurrentResults' and count(parameter)=0]"
 		[Register ("sendCurrentResults", "()V", "GetSendCurrentResultsHandler")]
@@ -183,13 +183,13 @@ namespace CyviRel.Native.DataSource
 			return cb_onUploadDataPacketReceived_Landroid_bluetooth_BluetoothGattCharacteristic_;
 		}
 
-		static void n_OnUploadDataPacketReceived_Landroid_bluetooth_BluetoothGattCharacteristic_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnUploadDataPacketReceived_Landroid_bluetooth_BluetoothGattCharacteristic_ (IntPtr jnienv, IntPtr native__this, IntPtr native_characteristic)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::CyviRel.Native.DataSource.BleDrarevioDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Unlike the other callbacks, this argument is not marked non-null, so overrides of
 			// OnUploadDataPacketReceived must accept null.
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnUploadDataPacketReceived (p0);
+			var characteristic = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_characteristic, JniHandleOwnership.DoNotTransfer);
+			__this.OnUploadDataPacketReceived (characteristic);
 		}
 
 		static Delegate? cb_sendCurrentResults;
@@ -406,10 +406,10 @@ namespace CyviRel.Native.DataSource
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDrarevioDevice']/method[@name='onUploadDataPacketReceived' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothGattCharacteristic']]"
 		[Register ("onUploadDataPacketReceived", "(Landroid/bluetooth/BluetoothGattCharacteristic;)V", "GetOnUploadDataPacketReceived_Landroid_bluetooth_BluetoothGattCharacteristic_Handler")]
-		protected override unsafe void OnUploadDataPacketReceived (global::Android.Bluetooth.BluetoothGattCharacteristic? p0)
+		protected override unsafe void OnUploadDataPacketReceived (global::Android.Bluetooth.BluetoothGattCharacteristic? characteristic)
 		{
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((characteristic == null) ? IntPtr.Zero : ((global::Java.Lang.Object) characteristic).Handle);
 			// Virtual dispatch here reaches whichever Java subclass actually implements
 			// onUploadDataPacketReceived. A null packet is passed as a null reference.
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("onUploadDataPacketReceived.(Landroid/bluetooth/BluetoothGattCharacteristic;)V", this, __args);

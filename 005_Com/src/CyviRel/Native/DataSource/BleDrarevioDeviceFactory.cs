@@ -102,20 +102,20 @@ namespace CyviRel.Native.DataSource
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='BleDrarevioDeviceFactory']/method[@name='createDevice' and count(parameter)=4 and parameter[1][@type='android.bluetooth.BluetoothDevice'] and parameter[2][@type='com.selridex.cyvirel.DataStore.UserData.ProfileSetupData'] and parameter[3][@type='int'] and parameter[4][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("createDevice", "(Landroid/bluetooth/BluetoothDevice;Lcom/selridex/cyvirel/DataStore/UserData/ProfileSetupData;ILjava/lang/String;)Lcom/selridex/cyvirel/DataSource/BleDevice;", "GetCreateDevice_Landroid_bluetooth_BluetoothDevice_Lcom_selridex_cyvirel_DataStore_UserData_ProfileSetupData_ILjava_lang_String_Handler")]
-		public override unsafe global::CyviRel.Native.DataSource.BleDevice CreateDevice (global::Android.Bluetooth.BluetoothDevice p0, global::CyviRel.Native.DataStore.UserData.ProfileSetupData p1, int p2, string p3)
+		public override unsafe global::CyviRel.Native.DataSource.BleDevice CreateDevice (global::Android.Bluetooth.BluetoothDevice peripheral, global::CyviRel.Native.DataStore.UserData.ProfileSetupData userInfo, int userNumber, string password)
 		{
-			// p3 turns into a Java string local reference, which is freed in the finally block
+			// password turns into a Java string local reference, which is freed in the finally block
 			// whether or not the call succeeds.
-			IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
+			IntPtr native_password = global::Android.Runtime.JNIEnv.NewString (password);
 			const string __id = "createDevice.(Landroid/bluetooth/BluetoothDevice;Lcom/selridex/cyvirel/DataStore/UserData/ProfileSetupData;ILjava/lang/String;)Lcom/selridex/cyvirel/DataSource/BleDevice;";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
 				// A null device or profile is sent to Java as a null reference, so createDevice
 				// receives null and no exception is raised on this side.
-				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
-				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
+				__args [0] = new global::Java.Interop.JniArgumentValue (peripheral == null ? IntPtr.Zero : ((global::Java.Lang.Object) peripheral).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((userInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) userInfo).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue (userNumber);
+				__args [3] = new global::Java.Interop.JniArgumentValue (native_password);
 				// CreateDevice is abstract in Java, so the call always goes to whatever concrete
 				// Java implementation sits behind this handle.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
@@ -123,7 +123,7 @@ namespace CyviRel.Native.DataSource
 				// it, so no separate delete is needed.
 				return global::Java.Lang.Object.GetObject<global::CyviRel.Native.DataSource.BleDevice> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p3);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_password);
 			}
 		}
 

@@ -55,7 +55,7 @@ namespace CyviRel.Native.DataSource
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [6];
 				// The peripheral and userInfo handles are borrowed from their wrappers, not
 				// copied, so those wrappers must stay alive until the constructor returns.
-				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) peripheral) == null ? IntPtr.Zero : ((global::Java.Lang.Object) peripheral).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (peripheral == null ? IntPtr.Zero : ((global::Java.Lang.Object) peripheral).Handle);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_friendlyName);
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_deviceName);
 				__args [3] = new global::Java.Interop.JniArgumentValue ((userInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) userInfo).Handle);
@@ -166,7 +166,7 @@ namespace CyviRel.Native.DataSource
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null characteristic reaches Java as a null reference.
-				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) characteristic) == null ? IntPtr.Zero : ((global::Java.Lang.Object) characteristic).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (characteristic == null ? IntPtr.Zero : ((global::Java.Lang.Object) characteristic).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}

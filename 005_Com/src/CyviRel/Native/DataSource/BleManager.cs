@@ -73,7 +73,7 @@ namespace CyviRel.Native.DataSource
 
         [Register(".ctor", "(Lcom/selridex/cyvirel/DataStore/UserData/ProfileSetupData;Landroid/content/Context;Lcom/selridex/cyvirel/DataSource/ILogHandler;)V", "")]
         public BleManager(ProfileSetupData userInfo, Context context, ILogHandler logHandler)
-            : base((IntPtr)0, JniHandleOwnership.DoNotTransfer)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero Handle here means a derived managed type's construction already created
             // the Java peer; creating a second one would leak it, so the JNI constructor runs only
@@ -87,9 +87,9 @@ namespace CyviRel.Native.DataSource
                 // the three slots must stay in the same order as the JNI signature.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3]
                 {
-                    new JniArgumentValue(userInfo == null ? IntPtr.Zero : ((Java.Lang.Object)userInfo).Handle),
-                    new JniArgumentValue((context == (Android.Runtime.IJavaObject)null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle)),
-                    new JniArgumentValue(logHandler == (Android.Runtime.IJavaObject)null ? IntPtr.Zero : ((Java.Lang.Object)logHandler).Handle),
+                    new JniArgumentValue(userInfo == null ? IntPtr.Zero : userInfo.Handle),
+                    new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle),
+                    new JniArgumentValue(logHandler == null ? IntPtr.Zero : ((Java.Lang.Object)logHandler).Handle),
                 };
                 // StartCreateInstance allocates the Java object and FinishCreateInstance runs its
                 // constructor; the handle must be set between them so that Java code calling back
@@ -145,12 +145,12 @@ namespace CyviRel.Native.DataSource
             return cb_addObserver;
         }
 
-        private static void n_AddObserver(IntPtr jnienv, IntPtr native__this, IntPtr native_o)
+        private static void n_AddObserver(IntPtr jnienv, IntPtr native__this, IntPtr native_observer)
         {
             var manager = GetObject<BleManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // DoNotTransfer because the callback arguments are local references owned by the
             // calling Java frame.
-            var observer = GetObject<IBleManagerObserver>(native_o, JniHandleOwnership.DoNotTransfer);
+            var observer = GetObject<IBleManagerObserver>(native_observer, JniHandleOwnership.DoNotTransfer);
             manager.AddObserver(observer);
         }
 
@@ -159,10 +159,10 @@ namespace CyviRel.Native.DataSource
         /// finds the callback by reflection on that name.
         /// </summary>
         [Register("addObserver", "(Lcom/selridex/cyvirel/DataSource/IBleManagerObserver;)V", "GetAddObserver_Lcom_selridex_cyvirel_DataSource_IBleManagerObserver_Handler")]
-        public virtual unsafe void AddObserver(IBleManagerObserver o)
+        public virtual unsafe void AddObserver(IBleManagerObserver observer)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(o == null ? IntPtr.Zero : ((Java.Lang.Object)o).Handle);
+            __args[0] = new JniArgumentValue(observer == null ? IntPtr.Zero : ((Java.Lang.Object)observer).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("addObserver.(Lcom/selridex/cyvirel/DataSource/IBleManagerObserver;)V", this, __args);
         }
 
@@ -298,18 +298,18 @@ namespace CyviRel.Native.DataSource
             return cb_removeObserver;
         }
 
-        private static void n_RemoveObserver(IntPtr jnienv, IntPtr native__this, IntPtr native_o)
+        private static void n_RemoveObserver(IntPtr jnienv, IntPtr native__this, IntPtr native_observer)
         {
             var manager = GetObject<BleManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var observer = GetObject<IBleManagerObserver>(native_o, JniHandleOwnership.DoNotTransfer);
+            var observer = GetObject<IBleManagerObserver>(native_observer, JniHandleOwnership.DoNotTransfer);
             manager.RemoveObserver(observer);
         }
 
         [Register("removeObserver", "(Lcom/selridex/cyvirel/DataSource/IBleManagerObserver;)V", "GetRemoveObserver_Lcom_selridex_cyvirel_DataSource_IBleManagerObserver_Handler")]
-        public virtual unsafe void RemoveObserver(IBleManagerObserver o)
+        public virtual unsafe void RemoveObserver(IBleManagerObserver observer)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(o == null ? IntPtr.Zero : ((Java.Lang.Object)o).Handle);
+            __args[0] = new JniArgumentValue(observer == null ? IntPtr.Zero : ((Java.Lang.Object)observer).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("removeObserver.(Lcom/selridex/cyvirel/DataSource/IBleManagerObserver;)V", this, __args);
         }
 
@@ -475,11 +475,11 @@ namespace CyviRel.Native.DataSource
         public interface INewDataHandler : IJavaObject, IDisposable, IJavaPeerable
         {
             /// <summary>
-            /// The parameter names p0 and p1 come from the Java side; the second argument is an
+            /// The parameter names device and data match those used in n_OnNewData; the second argument is an
             /// untyped Java.Lang.Object that callers must cast for themselves.
             /// </summary>
             [Register("onNewData", "(Lcom/selridex/cyvirel/DataSource/BleDevice;Ljava/lang/Object;)V", "GetOnNewData_Lcom_selridex_cyvirel_DataSource_BleDevice_Ljava_lang_Object_Handler:CyviRel.Native.DataSource.BleManager/INewDataHandlerInvoker, CyviRel.AndroidBindings")]
-            void OnNewData(BleDevice p0, Java.Lang.Object p1);
+            void OnNewData(BleDevice device, Java.Lang.Object data);
         }
 
         [Register("com/selridex/cyvirel/DataSource/BleManager$INewDataHandler", DoNotGenerateAcw = true)]
@@ -565,17 +565,17 @@ namespace CyviRel.Native.DataSource
                 return cb_onNewData;
             }
 
-            private static void n_OnNewData(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+            private static void n_OnNewData(IntPtr jnienv, IntPtr native__this, IntPtr native_device, IntPtr native_data)
             {
                 // Entry point for Java calling onNewData on a managed implementation; both
                 // arguments are borrowed local references and may be null.
                 var handler = GetObject<INewDataHandler>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                var device = GetObject<BleDevice>(native_p0, JniHandleOwnership.DoNotTransfer);
-                var data = GetObject<Java.Lang.Object>(native_p1, JniHandleOwnership.DoNotTransfer);
+                var device = GetObject<BleDevice>(native_device, JniHandleOwnership.DoNotTransfer);
+                var data = GetObject<Java.Lang.Object>(native_data, JniHandleOwnership.DoNotTransfer);
                 handler.OnNewData(device, data);
             }
 
-            public unsafe void OnNewData(BleDevice p0, Java.Lang.Object p1)
+            public unsafe void OnNewData(BleDevice device, Java.Lang.Object data)
             {
                 // The method ID is looked up lazily on first call and cached per instance; it
                 // stays valid while class_ref holds the class alive.
@@ -584,8 +584,8 @@ namespace CyviRel.Native.DataSource
 
                 JValue* __args = stackalloc JValue[2];
                 // Null arguments are passed as zero handles, which Java receives as null.
-                __args[0] = new JValue(p0 == null ? IntPtr.Zero : p0.Handle);
-                __args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
+                __args[0] = new JValue(device == null ? IntPtr.Zero : device.Handle);
+                __args[1] = new JValue(data == null ? IntPtr.Zero : data.Handle);
                 JNIEnv.CallVoidMethod(Handle, id_onNewData, __args);
             }
         }

@@ -10,7 +10,7 @@ namespace CyviRel.Native.DataSource
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/class[@name='IBleComsSerialiser']/method[@name='writeCharacteristic' and count(parameter)=2 and parameter[1][@type='android.bluetooth.BluetoothGattCharacteristic'] and parameter[2][@type='byte[]']]"
 		[global::Android.Runtime.Register ("writeCharacteristic", "(Landroid/bluetooth/BluetoothGattCharacteristic;[B)V", "GetWriteCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayBHandler:CyviRel.Native.DataSource.IBleComsSerialiserInvoker, CyviRel.AndroidBindings")]
-		void WriteCharacteristic (global::Android.Bluetooth.BluetoothGattCharacteristic p0, byte[] p1);
+		void WriteCharacteristic (global::Android.Bluetooth.BluetoothGattCharacteristic characteristic, byte[] data);
 
 	}
 
@@ -95,37 +95,37 @@ namespace CyviRel.Native.DataSource
 		/// Called from Java: the byte array is copied into managed memory, and changes made by the
 		/// managed code are copied back afterwards.
 		/// </summary>
-		static void n_WriteCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_WriteCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_characteristic, IntPtr native_data)
 		{
 			global::CyviRel.Native.DataSource.IBleComsSerialiser __this = global::Java.Lang.Object.GetObject<global::CyviRel.Native.DataSource.IBleComsSerialiser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothGattCharacteristic p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_p0, JniHandleOwnership.DoNotTransfer);
-			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			__this.WriteCharacteristic (p0, p1);
+			global::Android.Bluetooth.BluetoothGattCharacteristic characteristic = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_characteristic, JniHandleOwnership.DoNotTransfer);
+			byte[] data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.WriteCharacteristic (characteristic, data);
 			// Copying back lets Java see any bytes the managed implementation changed; a null
 			// array has nothing to copy back.
-			if (p1 != null)
-				JNIEnv.CopyArray (p1, native_p1);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_writeCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayB;
-		public unsafe void WriteCharacteristic (global::Android.Bluetooth.BluetoothGattCharacteristic p0, byte[] p1)
+		public unsafe void WriteCharacteristic (global::Android.Bluetooth.BluetoothGattCharacteristic characteristic, byte[] data)
 		{
 			// The method ID is looked up once per invoker and cached in the field.
 			if (id_writeCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayB == IntPtr.Zero)
 				id_writeCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayB = JNIEnv.GetMethodID (class_ref, "writeCharacteristic", "(Landroid/bluetooth/BluetoothGattCharacteristic;[B)V");
 			// Copies the managed bytes into a new Java array, which Java may change during the
 			// call.
-			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			IntPtr native_data = JNIEnv.NewArray (data);
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (native_p1);
+			__args [0] = new JValue (characteristic == null ? IntPtr.Zero : ((global::Java.Lang.Object) characteristic).Handle);
+			__args [1] = new JValue (native_data);
 			JNIEnv.CallVoidMethod (Handle, id_writeCharacteristic_Landroid_bluetooth_BluetoothGattCharacteristic_arrayB, __args);
-			// Changes Java made are copied back into p1, and the local array reference is freed;
-			// when p1 is null, nothing is copied back.
-			if (p1 != null) {
-				JNIEnv.CopyArray (native_p1, p1);
-				JNIEnv.DeleteLocalRef (native_p1);
+			// Changes Java made are copied back into data, and the local array reference is freed;
+			// when data is null, nothing is copied back.
+			if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace CyviRel.Native.DataSource
 	public partial interface ISphygmomanometerDataHandler : IJavaObject, IJavaPeerable
 	{
 		[Register ("onNewData", "(Ljava/util/ArrayList;)V", "GetOnNewData_Ljava_util_ArrayList_Handler:CyviRel.Native.DataSource.ISphygmomanometerDataHandlerInvoker, CyviRel.AndroidBindings")]
-		void OnNewData (global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> p0);
+		void OnNewData (global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> records);
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/interface[@name='ISphygmomanometerDataHandler']"
@@ -85,18 +85,18 @@ namespace CyviRel.Native.DataSource
 			return cb_onNewData_Ljava_util_ArrayList_;
 		}
 
-		static void n_OnNewData_Ljava_util_ArrayList_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnNewData_Ljava_util_ArrayList_ (IntPtr jnienv, IntPtr native__this, IntPtr native_records)
 		{
 			ISphygmomanometerDataHandler __this = global::Java.Lang.Object.GetObject<ISphygmomanometerDataHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming list handle is borrowed, not owned, so it is wrapped with DoNotTransfer
 			// and Java keeps responsibility for freeing it.
-			global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> p0 = global::Android.Runtime.JavaList<global::CyviRel.Native.DataSource.SphygmomanometerData>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnNewData (p0);
+			global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> records = global::Android.Runtime.JavaList<global::CyviRel.Native.DataSource.SphygmomanometerData>.FromJniHandle (native_records, JniHandleOwnership.DoNotTransfer);
+			__this.OnNewData (records);
 		}
 #pragma warning restore 0169
 		static Delegate cb_onNewData_Ljava_util_ArrayList_;
 		IntPtr id_onNewData_Ljava_util_ArrayList_;
-		public unsafe void OnNewData (global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> p0)
+		public unsafe void OnNewData (global::System.Collections.Generic.IList<global::CyviRel.Native.DataSource.SphygmomanometerData> records)
 		{
 			// The method ID is looked up lazily on first call and reused; it stays valid as long
 			// as class_ref is held.
@@ -105,11 +105,11 @@ namespace CyviRel.Native.DataSource
 			// Copies the managed list into a new Java ArrayList as a local ref, which must be
 			// deleted after the call to avoid filling the local reference table in long-lived
 			// threads.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::CyviRel.Native.DataSource.SphygmomanometerData>.ToLocalJniHandle (p0);
+			IntPtr native_records = global::Android.Runtime.JavaList<global::CyviRel.Native.DataSource.SphygmomanometerData>.ToLocalJniHandle (records);
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
+			__args [0] = new JValue (native_records);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNewData_Ljava_util_ArrayList_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_records);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selridex/cyvirel/DataSource/ISphygmomanometerDataHandler", typeof (ISphygmomanometerDataHandlerInvoker));

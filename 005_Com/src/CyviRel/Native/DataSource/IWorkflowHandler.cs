@@ -18,7 +18,7 @@ namespace CyviRel.Native.DataSource
 		void OperationFailed ();
 
 		[Register ("recordsReceived", "(Ljava/lang/Object;)V", "GetRecordsReceived_Ljava_lang_Object_Handler:CyviRel.Native.DataSource.IWorkflowHandlerInvoker, CyviRel.AndroidBindings")]
-		void RecordsReceived (Java.Lang.Object p0);
+		void RecordsReceived (Java.Lang.Object records);
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selridex.cyvirel.DataSource']/interface[@name='IWorkflowHandler']"
@@ -142,24 +142,24 @@ namespace CyviRel.Native.DataSource
 			return cb_recordsReceived_Ljava_lang_Object_;
 		}
 
-		static void n_RecordsReceived_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_RecordsReceived_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_records)
 		{
 			IWorkflowHandler __this = global::Java.Lang.Object.GetObject<IWorkflowHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The payload is untyped on the Java side; a null handle yields a null managed object,
 			// and callers must cast it themselves.
-			Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.RecordsReceived (p0);
+			Java.Lang.Object records = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_records, JniHandleOwnership.DoNotTransfer);
+			__this.RecordsReceived (records);
 		}
 #pragma warning restore 0169
 		static Delegate cb_recordsReceived_Ljava_lang_Object_;
 		IntPtr id_recordsReceived_Ljava_lang_Object_;
-		public unsafe void RecordsReceived (Java.Lang.Object p0)
+		public unsafe void RecordsReceived (Java.Lang.Object records)
 		{
 			if (id_recordsReceived_Ljava_lang_Object_ == IntPtr.Zero)
 				id_recordsReceived_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "recordsReceived", "(Ljava/lang/Object;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null argument is passed to Java as a null reference rather than failing on Handle.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (records == null ? IntPtr.Zero : ((global::Java.Lang.Object) records).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordsReceived_Ljava_lang_Object_, __args);
 		}
 
