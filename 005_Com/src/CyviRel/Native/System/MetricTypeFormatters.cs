@@ -94,7 +94,7 @@ namespace CyviRel.Native.System
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // A null subtype is sent as a null Java reference rather than throwing here; how null
             // is handled is up to the Java side.
-            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : ((Java.Lang.Object)minor).Handle);
+            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : minor.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("CyviRelGetUnitsTypeForBody.(Lcom/selridex/cyvirel/System/Metrics$MinorBodyMeasureType;)Lcom/selridex/cyvirel/System/Units$UnitsType;", args);
             // The returned local reference is owned by the wrapper after this call; a null Java
             // result gives a null managed value.
@@ -105,7 +105,7 @@ namespace CyviRel.Native.System
         public static unsafe Units.UnitsType CyviRelGetUnitsTypeForHeart(Metrics.MinorHeartType minor)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
-            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : ((Java.Lang.Object)minor).Handle);
+            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : minor.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("CyviRelGetUnitsTypeForHeart.(Lcom/selridex/cyvirel/System/Metrics$MinorHeartType;)Lcom/selridex/cyvirel/System/Units$UnitsType;", args);
             return GetObject<Units.UnitsType>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -114,7 +114,7 @@ namespace CyviRel.Native.System
         public static unsafe Units.UnitsType CyviRelGetUnitsTypeForHeartGroup(Metrics.MinorHeartGroupType minor)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
-            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : ((Java.Lang.Object)minor).Handle);
+            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : minor.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("CyviRelGetUnitsTypeForHeartGroup.(Lcom/selridex/cyvirel/System/Metrics$MinorHeartGroupType;)Lcom/selridex/cyvirel/System/Units$UnitsType;", args);
             return GetObject<Units.UnitsType>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -123,7 +123,7 @@ namespace CyviRel.Native.System
         public static unsafe Units.UnitsType CyviRelGetUnitsTypeForScales(Metrics.MinorScalesType minor)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
-            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : ((Java.Lang.Object)minor).Handle);
+            args[0] = new JniArgumentValue(minor == null ? IntPtr.Zero : minor.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("CyviRelGetUnitsTypeForScales.(Lcom/selridex/cyvirel/System/Metrics$MinorScalesType;)Lcom/selridex/cyvirel/System/Units$UnitsType;", args);
             return GetObject<Units.UnitsType>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -136,8 +136,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MajorType majorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MajorType;)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -150,8 +150,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MajorType majorType, int minorType, bool shortForm)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[4];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             args[2] = new JniArgumentValue(minorType);
             args[3] = new JniArgumentValue(shortForm);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MajorType;IZ)Ljava/lang/String;", args);
@@ -167,8 +167,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MinorBodyMeasureType minorType, bool shortForm)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[2] = new JniArgumentValue(shortForm);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorBodyMeasureType;Z)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -178,8 +178,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MinorGlobalType minorType, bool shortForm)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[2] = new JniArgumentValue(shortForm);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorGlobalType;Z)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -189,8 +189,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MinorHeartGroupType type, bool shortForm)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(type == null ? IntPtr.Zero : ((Java.Lang.Object)type).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(type == null ? IntPtr.Zero : type.Handle);
             args[2] = new JniArgumentValue(shortForm);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorHeartGroupType;Z)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -200,8 +200,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MinorHeartType minorType, bool shortForm)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[2] = new JniArgumentValue(shortForm);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorHeartType;Z)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -211,8 +211,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetNameStringForMetric(Context context, Metrics.MinorScalesType minorType, bool shortForm)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[2] = new JniArgumentValue(shortForm);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getNameStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorScalesType;Z)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -226,8 +226,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetUnitsStringForMetric(Context context, Metrics.MajorType majorType, int minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             args[2] = new JniArgumentValue(minorType);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getUnitsStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MajorType;I)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -237,8 +237,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetUnitsStringForMetric(Context context, Metrics.MinorBodyMeasureType minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getUnitsStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorBodyMeasureType;)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -247,8 +247,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetUnitsStringForMetric(Context context, Metrics.MinorHeartGroupType minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getUnitsStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorHeartGroupType;)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -257,8 +257,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetUnitsStringForMetric(Context context, Metrics.MinorHeartType minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getUnitsStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorHeartType;)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -267,8 +267,8 @@ namespace CyviRel.Native.System
         public static unsafe string GetUnitsStringForMetric(Context context, Metrics.MinorScalesType minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
-            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+            args[1] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getUnitsStringForMetric.(Landroid/content/Context;Lcom/selridex/cyvirel/System/Metrics$MinorScalesType;)Ljava/lang/String;", args);
             return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -281,7 +281,7 @@ namespace CyviRel.Native.System
         public static unsafe Units.UnitsType GetUnitsTypeForMetric(Metrics.MajorType majorType, int minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             args[1] = new JniArgumentValue(minorType);
             // The signature string must match the Java method exactly, including the nested enum
             // names with the dollar separator, or the method lookup fails at runtime.

@@ -66,12 +66,12 @@ namespace CyviRel.Native.System
         public static unsafe int GetLevelColorFromRecord(Metrics.MajorType majorType, int minorType, MeasurementData @record, Gender gender, int age)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[5];
-            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             args[1] = new JniArgumentValue(minorType);
             // The record is a bound Java object and is passed by handle, so the Java side reads
             // the stored fields, not a managed copy.
             args[2] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
-            args[3] = new JniArgumentValue(gender == null ? IntPtr.Zero : ((Java.Lang.Object)gender).Handle);
+            args[3] = new JniArgumentValue(gender == null ? IntPtr.Zero : gender.Handle);
             args[4] = new JniArgumentValue(age);
             // The colour comes back as a plain int, and primitive returns carry no reference that
             // needs releasing.
@@ -86,7 +86,7 @@ namespace CyviRel.Native.System
         public static unsafe int GetLevelColorFromRecord(Metrics.MinorHeartType minorType, BloodPressureData @record)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[1] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
             return _members.StaticMethods.InvokeInt32Method("getLevelColorFromRecord.(Lcom/selridex/cyvirel/System/Metrics$MinorHeartType;Lcom/selridex/cyvirel/DataStore/UserData/BloodPressureData;)I", args);
         }
@@ -95,9 +95,9 @@ namespace CyviRel.Native.System
         public static unsafe int GetLevelColorFromRecord(Metrics.MinorScalesType minorType, WeightMeasurementData @record, Gender gender, int age)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[4];
-            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[1] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
-            args[2] = new JniArgumentValue(gender == null ? IntPtr.Zero : ((Java.Lang.Object)gender).Handle);
+            args[2] = new JniArgumentValue(gender == null ? IntPtr.Zero : gender.Handle);
             args[3] = new JniArgumentValue(age);
             return _members.StaticMethods.InvokeInt32Method("getLevelColorFromRecord.(Lcom/selridex/cyvirel/System/Metrics$MinorScalesType;Lcom/selridex/cyvirel/DataStore/UserData/WeightMeasurementData;Lcom/selridex/cyvirel/System/Gender;I)I", args);
         }
@@ -110,7 +110,7 @@ namespace CyviRel.Native.System
         public static unsafe double GetValueFromRecord(Metrics.MajorType majorType, int minorType, MeasurementData @record)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             args[1] = new JniArgumentValue(minorType);
             args[2] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
             return _members.StaticMethods.InvokeDoubleMethod("getValueFromRecord.(Lcom/selridex/cyvirel/System/Metrics$MajorType;ILcom/selridex/cyvirel/DataStore/UserData/MeasurementData;)D", args);
@@ -124,7 +124,7 @@ namespace CyviRel.Native.System
         public static unsafe double GetValueFromRecord(Metrics.MinorBodyMeasureType minorType, BodyMeasurementData @record)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[1] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
             return _members.StaticMethods.InvokeDoubleMethod("getValueFromRecord.(Lcom/selridex/cyvirel/System/Metrics$MinorBodyMeasureType;Lcom/selridex/cyvirel/DataStore/UserData/BodyMeasurementData;)D", args);
         }
@@ -133,7 +133,7 @@ namespace CyviRel.Native.System
         public static unsafe double GetValueFromRecord(Metrics.MinorHeartType minorType, BloodPressureData @record)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[1] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
             return _members.StaticMethods.InvokeDoubleMethod("getValueFromRecord.(Lcom/selridex/cyvirel/System/Metrics$MinorHeartType;Lcom/selridex/cyvirel/DataStore/UserData/BloodPressureData;)D", args);
         }
@@ -142,7 +142,7 @@ namespace CyviRel.Native.System
         public static unsafe double GetValueFromRecord(Metrics.MinorScalesType minorType, WeightMeasurementData @record)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : ((Java.Lang.Object)minorType).Handle);
+            args[0] = new JniArgumentValue(minorType == null ? IntPtr.Zero : minorType.Handle);
             args[1] = new JniArgumentValue(@record == null ? IntPtr.Zero : @record.Handle);
             return _members.StaticMethods.InvokeDoubleMethod("getValueFromRecord.(Lcom/selridex/cyvirel/System/Metrics$MinorScalesType;Lcom/selridex/cyvirel/DataStore/UserData/WeightMeasurementData;)D", args);
         }
@@ -155,7 +155,7 @@ namespace CyviRel.Native.System
         public static unsafe Com.Selridex.Cyvirel.Utils.Range GetValueRangeForMetric(Metrics.MajorType majorType, int minorType)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : ((Java.Lang.Object)majorType).Handle);
+            args[0] = new JniArgumentValue(majorType == null ? IntPtr.Zero : majorType.Handle);
             args[1] = new JniArgumentValue(minorType);
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("getValueRangeForMetric.(Lcom/selridex/cyvirel/System/Metrics$MajorType;I)Lcom/selridex/cyvirel/Utils/Range;", args);
             return GetObject<Com.Selridex.Cyvirel.Utils.Range>(result.Handle, JniHandleOwnership.TransferLocalRef);

@@ -90,7 +90,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null managed value is passed to Java as a null reference through IntPtr.Zero
 				// rather than throwing here.
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
@@ -117,7 +117,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 			set {
 				const string __id = "setBodyMetric.(Lcom/selridex/cyvirel/System/Metrics$MinorBodyMeasureType;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
@@ -164,7 +164,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 			set {
 				const string __id = "setHeartGroupMetric.(Lcom/selridex/cyvirel/System/Metrics$MinorHeartGroupType;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
@@ -193,7 +193,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 			set {
 				const string __id = "setScalesMetric.(Lcom/selridex/cyvirel/System/Metrics$MinorScalesType;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
@@ -206,7 +206,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 			// what happens then is up to the Java method.
 			const string __id = "createInstance.(Landroid/content/Context;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			_members.StaticMethods.InvokeVoidMethod (__id, __args);
 		}
 
@@ -218,7 +218,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// The major type is passed as a Java reference and the minor index as a plain int, in
 			// the order the signature lists them.
-			__args [0] = new JniArgumentValue ((object) major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
+			__args [0] = new JniArgumentValue (major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
 			__args [1] = new JniArgumentValue (minor);
 			// The float comes back by value, so there is no reference to free.
 			var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, __args);
@@ -231,7 +231,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 		{
 			const string __id = "getAnalyseAllMetricEnabled.(Lcom/selridex/cyvirel/System/Metrics$MajorType;I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
+			__args [0] = new JniArgumentValue (major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
 			__args [1] = new JniArgumentValue (minor);
 			// The result is a Java boolean converted to a managed bool.
 			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
@@ -244,7 +244,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 		{
 			const string __id = "getGraphBoundsForMetric.(Lcom/selridex/cyvirel/System/Metrics$MajorType;Z)Landroid/graphics/RectF;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) majorType == null ? IntPtr.Zero : ((global::Java.Lang.Object) majorType).Handle);
+			__args [0] = new JniArgumentValue (majorType == null ? IntPtr.Zero : ((global::Java.Lang.Object) majorType).Handle);
 			// timePlot picks between the two stored bounds for a metric, one for time plots and
 			// one for the other plot.
 			__args [1] = new JniArgumentValue (timePlot);
@@ -270,7 +270,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 			const string __id = "serialise.(Landroid/content/Context;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// As with CreateInstance, a null context is sent as a Java null.
-			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			_members.StaticMethods.InvokeVoidMethod (__id, __args);
 		}
 
@@ -280,7 +280,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 		{
 			const string __id = "setAddDataValueForMetric.(Lcom/selridex/cyvirel/System/Metrics$MajorType;IF)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((object) major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
+			__args [0] = new JniArgumentValue (major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
 			__args [1] = new JniArgumentValue (minor);
 			// The float is passed by value as the third argument, matching the trailing F in the
 			// signature.
@@ -294,7 +294,7 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 		{
 			const string __id = "setAnalyseAllMetricEnabled.(Lcom/selridex/cyvirel/System/Metrics$MajorType;IZ)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((object) major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
+			__args [0] = new JniArgumentValue (major == null ? IntPtr.Zero : ((global::Java.Lang.Object) major).Handle);
 			__args [1] = new JniArgumentValue (minor);
 			// The flag is sent as a Java boolean, matching the trailing Z in the signature.
 			__args [2] = new JniArgumentValue (enabled);
@@ -307,11 +307,11 @@ namespace Com.Selridex.Cyvirel.AppSettings {
 		{
 			const string __id = "setGraphBoundsForMetric.(Lcom/selridex/cyvirel/System/Metrics$MajorType;ZLandroid/graphics/RectF;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((object) majorType == null ? IntPtr.Zero : ((global::Java.Lang.Object) majorType).Handle);
+			__args [0] = new JniArgumentValue (majorType == null ? IntPtr.Zero : ((global::Java.Lang.Object) majorType).Handle);
 			__args [1] = new JniArgumentValue (timePlot);
 			// The RectF is passed by reference; Java may keep that same object, so changing it
 			// afterwards may change the stored bounds.
-			__args [2] = new JniArgumentValue ((object) span == null ? IntPtr.Zero : ((global::Java.Lang.Object) span).Handle);
+			__args [2] = new JniArgumentValue (span == null ? IntPtr.Zero : ((global::Java.Lang.Object) span).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 		/// <summary>

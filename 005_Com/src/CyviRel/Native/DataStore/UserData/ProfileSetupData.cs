@@ -391,8 +391,7 @@ namespace CyviRel.Native.DataStore.UserData {
 		public virtual unsafe Java.Lang.Boolean IsValid ()
 		{
 			const string __id = "IsValid.()Ljava/lang/Boolean;";
-			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetIsEqual_Lcom_selridex_cyvirel_DataStore_UserData_ProfileSetupData_Handler ()

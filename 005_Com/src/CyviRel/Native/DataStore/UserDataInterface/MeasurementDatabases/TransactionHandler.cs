@@ -67,9 +67,7 @@ namespace CyviRel.Native.DataStore.UserDataInterface.MeasurementDatabases
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
                 __args [0] = new JniArgumentValue (native_userPrefix);
                 __args [1] = new JniArgumentValue (native_uniqueKey);
-                // The cast makes the call read Java.Lang.Object.Handle for the context; a null
-                // context reaches the Java constructor as null.
-                __args [2] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                __args [2] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
                 __args [3] = new JniArgumentValue ((timestampFileHandler == null) ? IntPtr.Zero : timestampFileHandler.Handle);
                 // Keep these three steps in this order, with the same JNI signature.
                 // StartCreateInstance gets the Java instance for GetType(), which may be a managed
