@@ -10,55 +10,52 @@ namespace CyviRel.Example
         static Native.DataStore.GoogleAppEngine.AppEngineHandler backend;
 
         /// <summary>The account screens' calls on the AppEngineHandler that Interop.Instance creates.</summary>
-        static bool accountCommand(string[] w)
+        static bool accountCommand(string[] words)
         {
             backend ??= Native.Interop.Instance.CreateAppEngineHandler();
             var now = DateTime.Now.toGaeString();
-            switch (w[0])
+            switch (words[0])
             {
                 case "register":
-                    {
-                        var user = profile(w, 1);
-                        Console.WriteLine(backend.RegisterUser(user, now) ?? "failed");
-                        return true;
-                    }
+                    Console.WriteLine(backend.RegisterUser(profile(words, 1), now) ?? "failed");
+                    return true;
                 case "updateuser":
                     {
-                        var user = profile(w, 2);
-                        user.UniqueKey = w[1];
+                        var user = profile(words, 2);
+                        user.UniqueKey = words[1];
                         Console.WriteLine(backend.UpdateUserInformation(user, now) ?? "failed");
                         return true;
                     }
                 case "check":
-                    Console.WriteLine("code " + backend.CheckUserData(w[1], now, now));
+                    Console.WriteLine("code " + backend.CheckUserData(words[1], now, now));
                     return true;
                 case "signin":
-                    print(backend.ExistingUserRegister(new ProfileSetupData { Email = w[1], Password = w[2] }));
+                    print(backend.ExistingUserRegister(new ProfileSetupData { Email = words[1], Password = words[2] }));
                     return true;
                 case "info":
-                    print(backend.GetUserInfoFromGAE(w[1]));
+                    print(backend.GetUserInfoFromGAE(words[1]));
                     return true;
                 case "picture":
                     {
-                        var picture = backend.GetUserProfilePicture(w[1]);
+                        var picture = backend.GetUserProfilePicture(words[1]);
                         Console.WriteLine(picture?.ProfilePicture == null ? "no picture" : $"picture of {picture.ProfilePicture.Bytes.Length} bytes");
                         return true;
                     }
                 case "reset":
-                    Console.WriteLine("reset: " + backend.ResetPassword(w[1]));
+                    Console.WriteLine("reset: " + backend.ResetPassword(words[1]));
                     return true;
             }
             return false;
         }
 
-        static ProfileSetupData profile(string[] w, int at) => new ProfileSetupData
+        static ProfileSetupData profile(string[] words, int at) => new ProfileSetupData
         {
-            Email = w[at],
-            Password = w[at + 1],
-            Name = w[at + 2],
-            Gender = w[at + 3] == "male" ? Gender.Male : w[at + 3] == "female" ? Gender.Female : throw new FormatException(),
-            Dob = DateTime.ParseExact(w[at + 4], "yyyy-MM-dd", CultureInfo.InvariantCulture).toNative(),
-            Height = double.Parse(w[at + 5], CultureInfo.InvariantCulture)
+            Email = words[at],
+            Password = words[at + 1],
+            Name = words[at + 2],
+            Gender = words[at + 3] == "male" ? Gender.Male : words[at + 3] == "female" ? Gender.Female : throw new FormatException(),
+            Dob = DateTime.ParseExact(words[at + 4], "yyyy-MM-dd", CultureInfo.InvariantCulture).toNative(),
+            Height = double.Parse(words[at + 5], CultureInfo.InvariantCulture)
         };
 
         static void print(ProfileSetupResponseWrapper response)

@@ -1,4 +1,4 @@
-// The start's Bluetooth commands (job 6): what the Java screens call on the BleCyviRel that Interop.Instance creates,
+// The start's Bluetooth commands: what the Java screens call on the BleCyviRel that Interop.Instance creates,
 // with the stand-in monitor in reach; `measure` takes a reading on it.
 using System;
 using CyviRel.Native.DataSource;
@@ -15,13 +15,13 @@ namespace CyviRel.Example
         static int pairedUser;
         static string pairedPassword;
 
-        static bool bleCommand(string[] w)
+        static bool bleCommand(string[] words)
         {
-            switch (w[0])
+            switch (words[0])
             {
                 case "pair":
                     {
-                        int user = int.Parse(w[1]);
+                        int user = int.Parse(words[1]);
                         bleSetup();
                         monitor.EnterPairingMode();
                         var device = bleConnect(user, null);
@@ -48,15 +48,15 @@ namespace CyviRel.Example
                         device?.BeginDataRead(handler);
                         bool ok = device != null && bleOutcome(handler);
                         foreach (var r in handler.Records)
-                            Console.WriteLine($"record user={r.UserIndex} systolic={f(r.SystolicPressure)}kPa diastolic={f(r.DiastolicPressure)}kPa heartRate={f(r.HeartRate)}");
+                            Console.WriteLine($"record user={r.UserIndex} systolic={invariant(r.SystolicPressure)}kPa diastolic={invariant(r.DiastolicPressure)}kPa heartRate={invariant(r.HeartRate)}");
                         Console.WriteLine(ok ? $"read {handler.Records.Count} records" : "read failed");
                         return true;
                     }
                 case "measure":
                     {
-                        if (w.Length != 4)
+                        if (words.Length != 4)
                             throw new FormatException();
-                        (int systolic, int diastolic, int bpm) = (int.Parse(w[1]), int.Parse(w[2]), int.Parse(w[3]));
+                        (int systolic, int diastolic, int bpm) = (int.Parse(words[1]), int.Parse(words[2]), int.Parse(words[3]));
                         bleSetup();
                         monitor.AddMeasurement(systolic, diastolic, bpm, DateTime.Now);
                         Console.WriteLine($"measured {systolic}/{diastolic} mmHg, {bpm} bpm");
@@ -65,8 +65,8 @@ namespace CyviRel.Example
                 case "icon":
                     {
                         bleSetup();
-                        var image = ble.ImageForDevice(w[1]);
-                        Console.WriteLine(image == null ? "no icon" : $"icon for {w[1]}: bitmap of {image.Bytes.Length} bytes");
+                        var image = ble.ImageForDevice(words[1]);
+                        Console.WriteLine(image == null ? "no icon" : $"icon for {words[1]}: bitmap of {image.Bytes.Length} bytes");
                         return true;
                     }
             }
@@ -85,8 +85,7 @@ namespace CyviRel.Example
         /// <summary>What the manager does on finding the monitor: the factory that accepts its name makes the device, which it connects.</summary>
         static BleDevice bleConnect(int user, string password)
         {
-            var factory = JavaHalfStandIn.FactoryFor(ble.BleManager, monitor.Device.Name);
-            var device = factory?.CreateDevice(monitor.Device, bleUser, user, password);
+            var device = JavaHalfStandIn.FactoryFor(ble.BleManager, monitor.Device.Name)?.CreateDevice(monitor.Device, bleUser, user, password);
             return device != null && JavaHalfStandIn.Connect(device) ? device : null;
         }
 

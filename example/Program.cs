@@ -51,55 +51,55 @@ namespace CyviRel.Example
             store?.Dispose();
         }
 
-        static bool storeCommand(string[] w)
+        static bool storeCommand(string[] words)
         {
-            if (store == null && Array.IndexOf(storeCommands, w[0]) >= 0)
+            if (store == null && Array.IndexOf(storeCommands, words[0]) >= 0)
             {
                 Console.WriteLine("no open store: open <prefix> <userKey> first");
                 return true;
             }
-            switch (w[0])
+            switch (words[0])
             {
                 case "open":
                     store?.Dispose();
-                    store = Native.Interop.Instance.CreateDataInterface(w[1], w[2], null);
-                    Console.WriteLine($"opened store {w[1]} for user {store.UserKey}");
+                    store = Native.Interop.Instance.CreateDataInterface(words[1], words[2], null);
+                    Console.WriteLine($"opened store {words[1]} for user {store.UserKey}");
                     return true;
                 case "add":
                     {
-                        var m = measurement(w[1], w, 2, null);
-                        store.InsertDataForType(type(w[1]), m);
+                        var m = measurement(words[1], words, 2, null);
+                        store.InsertDataForType(type(words[1]), m);
                         Console.WriteLine("added " + m.MeasurementId);
                         return true;
                     }
                 case "update":
-                    store.UpdateData(type(w[1]), measurement(w[1], w, 3, w[2]));
-                    Console.WriteLine("updated " + w[2]);
+                    store.UpdateData(type(words[1]), measurement(words[1], words, 3, words[2]));
+                    Console.WriteLine("updated " + words[2]);
                     return true;
                 case "delete":
-                    store.DeleteData(type(w[1]), byId(w[1], w[2]));
-                    Console.WriteLine("deleted " + w[2]);
+                    store.DeleteData(type(words[1]), byId(words[1], words[2]));
+                    Console.WriteLine("deleted " + words[2]);
                     return true;
                 case "first":
-                    print(store.GetFirstMeasurementOfType(type(w[1]), coreField(w, 2)));
+                    print(store.GetFirstMeasurementOfType(type(words[1]), coreField(words, 2)));
                     return true;
                 case "last":
-                    print(store.GetLastMeasurementOfType(type(w[1]), coreField(w, 2)));
+                    print(store.GetLastMeasurementOfType(type(words[1]), coreField(words, 2)));
                     return true;
                 case "next":
-                    print(store.GetNextMeasurement(byId(w[1], w[2]), type(w[1]), coreField(w, 3)));
+                    print(store.GetNextMeasurement(byId(words[1], words[2]), type(words[1]), coreField(words, 3)));
                     return true;
                 case "previous":
-                    print(store.GetPreviousMeasurement(byId(w[1], w[2]), type(w[1]), coreField(w, 3)));
+                    print(store.GetPreviousMeasurement(byId(words[1], words[2]), type(words[1]), coreField(words, 3)));
                     return true;
                 case "closest":
-                    print(store.GetMeasurementClosestToTimestamp(time(w[2]).toNative(), type(w[1]), coreField(w, 3)));
+                    print(store.GetMeasurementClosestToTimestamp(time(words[2]).toNative(), type(words[1]), coreField(words, 3)));
                     return true;
                 case "between":
                     {
-                        if (w[4] != "asc" && w[4] != "desc")
+                        if (words[4] != "asc" && words[4] != "desc")
                             throw new FormatException();
-                        var ms = store.GetMeasurementsBetweenStartDateTime(time(w[2]).toNative(), time(w[3]).toNative(), w[4] == "asc", type(w[1]), coreField(w, 5));
+                        var ms = store.GetMeasurementsBetweenStartDateTime(time(words[2]).toNative(), time(words[3]).toNative(), words[4] == "asc", type(words[1]), coreField(words, 5));
                         Console.WriteLine($"{ms.Length} measurements");
                         foreach (var m in ms)
                             print(m);
@@ -124,37 +124,37 @@ namespace CyviRel.Example
             _ => throw new FormatException()
         };
 
-        static int coreField(string[] w, int i) => w.Length > i ? int.Parse(w[i]) : -1;
+        static int coreField(string[] words, int i) => words.Length > i ? int.Parse(words[i]) : -1;
 
         static DateTime time(string s) => DateTime.ParseExact(s, "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal);
 
-        static double[] values(string[] w, int from, int count)
+        static double[] values(string[] words, int from, int count)
         {
-            var v = w.Skip(from).Select(s => double.Parse(s, CultureInfo.InvariantCulture)).ToArray();
+            var v = words.Skip(from).Select(s => double.Parse(s, CultureInfo.InvariantCulture)).ToArray();
             return v.Length == count ? v : throw new FormatException();
         }
 
         /// <summary>Builds the native record a Java screen would hand over, values in core-field order.</summary>
-        static MeasurementData measurement(string kind, string[] w, int at, string id)
+        static MeasurementData measurement(string kind, string[] words, int at, string id)
         {
             MeasurementData m;
             switch (kind)
             {
                 case "body":
                     {
-                        var v = w.Length > at + 1 ? values(w, at + 1, 7) : new double[7];
+                        var v = words.Length > at + 1 ? values(words, at + 1, 7) : new double[7];
                         m = new BodyMeasurementData { WaistMeasurement = v[0], NeckMeasurement = v[1], UpperArmMeasurement = v[2], ChestMeasurement = v[3], ThighMeasurement = v[4], CalfMeasurement = v[5], HipsMeasurement = v[6] };
                         break;
                     }
                 case "scales":
                     {
-                        var v = w.Length > at + 1 ? values(w, at + 1, 7) : new double[7];
+                        var v = words.Length > at + 1 ? values(words, at + 1, 7) : new double[7];
                         m = new WeightMeasurementData { Weight = v[0], BodyFat = v[1], Bmi = v[2], MuscleMass = v[3], BodyWater = v[4], Bmr = v[5], BoneMass = v[6] };
                         break;
                     }
                 case "heart":
                     {
-                        var v = w.Length > at + 1 ? values(w, at + 1, 3) : new double[3];
+                        var v = words.Length > at + 1 ? values(words, at + 1, 3) : new double[3];
                         m = new BloodPressureData { Systolic = v[0], Diastolic = v[1], Bpm = (int)v[2] };
                         break;
                     }
@@ -162,14 +162,14 @@ namespace CyviRel.Example
                     throw new FormatException();
             }
             m.MeasurementId = id;
-            m.Date = time(w[at]).toNative();
+            m.Date = time(words[at]).toNative();
             return m;
         }
 
         /// <summary>A record that names a stored measurement by its id, as a screen passes one back.</summary>
         static MeasurementData byId(string kind, string id) => measurement(kind, new[] { "2000-01-01T00:00:00" }, 0, id);
 
-        static string f(double v) => v.ToString(CultureInfo.InvariantCulture);
+        static string invariant(double v) => v.ToString(CultureInfo.InvariantCulture);
 
         static void print(MeasurementData m)
         {
@@ -180,9 +180,9 @@ namespace CyviRel.Example
             }
             var values = m switch
             {
-                BodyMeasurementData b => $"body waist={f(b.WaistMeasurement)} neck={f(b.NeckMeasurement)} upperArm={f(b.UpperArmMeasurement)} chest={f(b.ChestMeasurement)} thigh={f(b.ThighMeasurement)} calf={f(b.CalfMeasurement)} hips={f(b.HipsMeasurement)}",
-                WeightMeasurementData s => $"scales weight={f(s.Weight)} bodyFat={f(s.BodyFat)} bmi={f(s.Bmi)} muscleMass={f(s.MuscleMass)} bodyWater={f(s.BodyWater)} bmr={f(s.Bmr)} boneMass={f(s.BoneMass)}",
-                BloodPressureData h => $"heart systolic={f(h.Systolic)} diastolic={f(h.Diastolic)} bpm={h.Bpm}",
+                BodyMeasurementData b => $"body waist={invariant(b.WaistMeasurement)} neck={invariant(b.NeckMeasurement)} upperArm={invariant(b.UpperArmMeasurement)} chest={invariant(b.ChestMeasurement)} thigh={invariant(b.ThighMeasurement)} calf={invariant(b.CalfMeasurement)} hips={invariant(b.HipsMeasurement)}",
+                WeightMeasurementData s => $"scales weight={invariant(s.Weight)} bodyFat={invariant(s.BodyFat)} bmi={invariant(s.Bmi)} muscleMass={invariant(s.MuscleMass)} bodyWater={invariant(s.BodyWater)} bmr={invariant(s.Bmr)} boneMass={invariant(s.BoneMass)}",
+                BloodPressureData h => $"heart systolic={invariant(h.Systolic)} diastolic={invariant(h.Diastolic)} bpm={h.Bpm}",
                 _ => m.GetType().Name
             };
             Console.WriteLine($"{m.MeasurementId} {m.Date.toManaged():yyyy-MM-ddTHH:mm:ss} {values}");

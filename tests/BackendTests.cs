@@ -32,14 +32,14 @@ namespace CyviRel.Tests
             // The server says so once it listens; a connection made while it starts would crash HttpListener's start.
             Assert.StartsWith("Backend listening", _process.StandardOutput.ReadLine());
             _ = _process.StandardOutput.BaseStream.CopyToAsync(Stream.Null);
-            Environment.SetEnvironmentVariable(RequestBuilderVariable, url);
+            Environment.SetEnvironmentVariable(BaseUrlVariable, url);
         }
 
-        const string RequestBuilderVariable = "CYVIREL_BACKEND_URL";
+        const string BaseUrlVariable = "CYVIREL_BACKEND_URL";
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable(RequestBuilderVariable, null);
+            Environment.SetEnvironmentVariable(BaseUrlVariable, null);
             _process.Kill();
             _process.WaitForExit();
         }
@@ -101,7 +101,7 @@ namespace CyviRel.Tests
             var changed = new ProfileSetupData { Email = email, Password = "secret", Name = "Bea", Gender = Gender.Female, Height = 171, Dob = new DateTime(1980, 2, 3).toNative(), UniqueKey = key };
             Assert.StartsWith("Code:\t0\n", _gae.UpdateUserInformation(changed, now));
             Assert.Equal("Bea", _gae.GetUserInfoFromGAE(key).UserData.Name);
-            Assert.Equal("0", _gae.ResetPassword(email));
+            Assert.Equal(Native.DataStore.GoogleAppEngine.AppEngineConstants.ResponseCodeOK, _gae.ResetPassword(email));
         }
 
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CyviRel.Tests
 {
-    /// <summary>Job 6: the C# half's arm monitor, driven as the Java half does, against the stand-in monitor.</summary>
+    /// <summary>The C# half's arm monitor, driven as the Java half does, against the stand-in monitor.</summary>
     public class BleTests
     {
         readonly BloodPressureMonitor monitor = new BloodPressureMonitor();

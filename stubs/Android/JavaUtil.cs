@@ -109,7 +109,7 @@ namespace Android.Runtime
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			var items = JavaList.FromJniHandle (handle, transfer);
-			return items == null ? null : items as IList<T> ?? items.Cast<object> ().Select (x => (T) x).ToList ();
+			return items == null ? null : items as IList<T> ?? items.Cast<T> ().ToList ();
 		}
 
 		public static IntPtr ToLocalJniHandle (IList<T> items) =>

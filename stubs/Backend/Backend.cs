@@ -50,11 +50,11 @@ static class Backend
             JObject answer;
             try {
                 answer = handle(path, fields);
-                context.Response.StatusCode = answer == null ? 404 : 200;
+                context.Response.StatusCode = (int)(answer == null ? HttpStatusCode.NotFound : HttpStatusCode.OK);
             } catch (Exception e) {
                 Console.Error.WriteLine(e);
                 answer = null;
-                context.Response.StatusCode = 500;
+                context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
             }
             var code = answer?.SelectToken("responseCode") ?? answer?.SelectToken("responseStatus.responseCode");
             Console.WriteLine($"{request.HttpMethod} /{path} -> {context.Response.StatusCode} {code}");
@@ -66,10 +66,10 @@ static class Backend
         }
     }
 
-    static JObject handle (string path, System.Collections.Specialized.NameValueCollection q)
+    static JObject handle (string path, System.Collections.Specialized.NameValueCollection fields)
     {
-        var user = users.Find(u => u.Id == q["userId"]);
-        var byEmail = users.Find(u => string.Equals(u.Email, q["Email"], StringComparison.OrdinalIgnoreCase));
+        var user = users.Find(u => u.Id == fields["userId"]);
+        var byEmail = users.Find(u => string.Equals(u.Email, fields["Email"], StringComparison.OrdinalIgnoreCase));
         var notFound = status(-1, "User not found");
 
         switch (path) {
@@ -77,18 +77,18 @@ static class Backend
                 return user == null ? notFound : status(0, "OK");
 
             case "newUserRegistration":
-                if (string.IsNullOrEmpty(q["Email"])) return status(-4, "Email missing");
+                if (string.IsNullOrEmpty(fields["Email"])) return status(-4, "Email missing");
                 if (byEmail != null) return status(-3, "User already exists");
                 user = new User { Id = Guid.NewGuid().ToString("N") };
                 users.Add(user);
-                return update(user, q);
+                return update(user, fields);
 
             case "userUpdate":
-                return user == null ? notFound : update(user, q);
+                return user == null ? notFound : update(user, fields);
 
             case "existingUserRegistration":
                 if (byEmail == null) return nested(notFound);
-                if (byEmail.Password != q["Password"]) return nested(status(-2, "Incorrect password"));
+                if (byEmail.Password != fields["Password"]) return nested(status(-2, "Incorrect password"));
                 return userInfo(byEmail);
 
             case "userIdentification":
@@ -96,8 +96,8 @@ static class Backend
 
             case "profilePictureSet":
                 if (user == null) return notFound;
-                user.Picture = q["userProfilePicture"] ?? "";
-                user.PictureTimestamp = q["timestamp"];
+                user.Picture = fields["userProfilePicture"] ?? "";
+                user.PictureTimestamp = fields["timestamp"];
                 return status(0, "OK");
 
             case "profilePictureGet":
@@ -111,17 +111,17 @@ static class Backend
                 return byEmail == null ? notFound : status(0, "Password reset sent to " + byEmail.Email);
 
             case "allMeasurementsRetrieve":
-                return user == null ? nested(notFound) : fetch(user, q);
+                return user == null ? nested(notFound) : fetch(user, fields);
         }
 
         var action = new[] { "add", "update", "remove" }.FirstOrDefault(a => path.StartsWith(a) && path.EndsWith("Measurement"));
         if (action == null) return null;
         if (user == null) return notFound;
 
-        var type = action == "remove" ? q["measurementType"] : pathTypes.GetValueOrDefault(path[action.Length..^"Measurement".Length]);
+        var type = action == "remove" ? fields["measurementType"] : pathTypes.GetValueOrDefault(path[action.Length..^"Measurement".Length]);
         if (!pathTypes.ContainsValue(type ?? "")) return status(-1, "Unknown measurement type");
 
-        var id = q["MeasurementId"];
+        var id = fields["MeasurementId"];
         if (!user.Measurements.TryGetValue(type, out var measurements)) user.Measurements[type] = measurements = new();
         var held = measurements.TryGetValue(id ?? "", out var entry);
         var deleted = held && entry.json.Value<bool>("DeletedFlag");
@@ -142,8 +142,8 @@ static class Backend
 
         if (string.IsNullOrEmpty(id)) return status(-1, "No MeasurementId");
         var json = new JObject();
-        foreach (var key in q.AllKeys.Where(k => k != null && !requestFields.Contains(k))) {
-            json[key] = value(key, q[key]);
+        foreach (var key in fields.AllKeys.Where(k => k != null && !requestFields.Contains(k))) {
+            json[key] = value(key, fields[key]);
         }
         json["DeletedFlag"] = false;
         measurements[id] = (json, tick());
@@ -152,16 +152,16 @@ static class Backend
 
     // Measurements changed after the given time, oldest change first, at most batchSize of them.
     // allFlag 0 leaves deleted ones out.
-    static JObject fetch (User user, System.Collections.Specialized.NameValueCollection q)
+    static JObject fetch (User user, System.Collections.Specialized.NameValueCollection fields)
     {
-        var type = q["measurementType"];
+        var type = fields["measurementType"];
         if (!pathTypes.ContainsValue(type ?? "")) return nested(status(-1, "Unknown measurement type"));
-        if (!DateTime.TryParseExact(q["timestamp"], TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var since)) {
+        if (!DateTime.TryParseExact(fields["timestamp"], TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var since)) {
             return nested(status(-1, "Invalid timestamp"));
         }
 
         var changed = user.Measurements.GetValueOrDefault(type, new())
-            .Values.Where(m => m.updated > since && (q["allFlag"] != "0" || !m.json.Value<bool>("DeletedFlag")))
+            .Values.Where(m => m.updated > since && (fields["allFlag"] != "0" || !m.json.Value<bool>("DeletedFlag")))
             .OrderBy(m => m.updated).ToList();
         var batch = changed.Take(batchSize).ToList();
 
@@ -172,15 +172,15 @@ static class Backend
         return answer;
     }
 
-    static JObject update (User user, System.Collections.Specialized.NameValueCollection q)
+    static JObject update (User user, System.Collections.Specialized.NameValueCollection fields)
     {
-        user.Email = q["Email"] ?? user.Email;
-        user.Password = q["Password"] ?? user.Password;
-        user.Name = q["Name"] ?? user.Name;
-        user.Gender = q["Gender"] ?? user.Gender;
-        user.DoB = q["DoB"] ?? user.DoB;
-        user.Height = q["height"] ?? user.Height;
-        user.Timestamp = q["timestamp"] ?? user.Timestamp;
+        user.Email = fields["Email"] ?? user.Email;
+        user.Password = fields["Password"] ?? user.Password;
+        user.Name = fields["Name"] ?? user.Name;
+        user.Gender = fields["Gender"] ?? user.Gender;
+        user.DoB = fields["DoB"] ?? user.DoB;
+        user.Height = fields["height"] ?? user.Height;
+        user.Timestamp = fields["timestamp"] ?? user.Timestamp;
 
         var answer = status(0, "OK");
         answer["uniqueId"] = user.Id;

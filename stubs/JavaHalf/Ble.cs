@@ -1,5 +1,5 @@
 // Stand-in for the Java half's Bluetooth classes (com.selridex.cyvirel.DataSource: BleCyviRel, BleManager, BleDevice, Watchdog,
-// SphygmomanometerData, and the screens' IWorkflowHandler): only the bodies the C# half's monitor job relies on.
+// SphygmomanometerData, and the screens' IWorkflowHandler): only the bodies the C# half's blood-pressure monitor code relies on.
 // GATT work and callbacks run in order through one queue, run by whichever caller finds it idle (as Android's single
 // callback thread would), so an exchange has ended when the call that started it returns.
 using System;

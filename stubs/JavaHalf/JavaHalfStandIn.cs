@@ -1,5 +1,5 @@
 // Stand-in for the app's Java half (the Android program that loads the C# half): it registers, on the Java bridge stand-in,
-// bodies only for the Java members that the C# half's jobs rely on. Nothing else of the Java half is rewritten.
+// bodies only for the Java members that the C# half relies on. Nothing else of the Java half is rewritten.
 namespace CyviRel.Stubs
 {
     public static partial class JavaHalfStandIn
