@@ -338,7 +338,10 @@ namespace CyviRel.DataSource
                 return float.NaN;
             }
             // Exponent is the first 4 bits.
-            byte exponent = (byte)((raw >> 12) & 0xf);
+            int exponent = (raw >> 12) & 0xf;
+            // Sign-extends the 4-bit exponent, so 0xF gives -1.
+            if (exponent >= 8)
+                exponent -= 16;
             float mantissa = raw & 0xfff;
             // Mantissa is stored in 12 bits uncompressed, but I represent it as 16
             // Tweak it for that
